@@ -1,0 +1,546 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class Level07 : MonoBehaviour
+{
+    /// <summary>
+    /// Runs once per frame and keeps ten sparkle slots in step, so every sparkle array must hold at
+    /// least ten entries. A burst starts every 20 seconds, and each sparkle lives 1.5 seconds while
+    /// drifting and fading near the doorway.
+    /// </summary>
+    public void AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis ()
+    {
+        float dTime = Time.deltaTime;
+
+        // The burst timer only advances while a hidden object is still in the hidden background,
+        // so sparkles stop once nothing is left to find. The timer keeps its value while paused.
+        if (PostojiSkriveniPredmetUSkrivenojPozadini ()) {
+            ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += dTime;
+        }
+
+        // The check uses "greater than", so a burst fires on the first frame past 20 seconds. The
+        // timer then restarts from zero, not from the overshoot.
+        if (ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine > 20f) {
+
+            ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine = 0f;
+
+            // Setting this flag guarantees the per-slot loops below run on this same frame.
+            ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
+
+            ppAnimiranjeUTokuZvezdiceSkrivenePozadine [0] = true;
+            ppVremeAnimiranjaZvezdiceSkrivenePozadine [0] = 0f;
+            ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [0] = aktuelnaPozicijaXPortaDoSkrivenePozadine + Random.Range (-5f, 5f);
+            ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [0] = aktuelnaPozicijaYPortaDoSkrivenePozadine + Random.Range (-5f, 5f);
+
+            // At zoom 1 the drawn position is the normal coordinate, and the zoomed copy is its
+            // double. At other zooms the drawn position is the zoomed coordinate, and the normal
+            // one is half its offset from the background centre. For example, x = 300 with a
+            // centre of 100 gives a normal x of 100.
+            if (vrednostZumiranja == 1) {
+                PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [0] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [0];
+                PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [0] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [0];
+                PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [0] = 2f * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [0];
+                PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [0] = 2f * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [0];
+            }
+            else {
+                float xCentar = pozadinaCentarXOsa;
+                float yCentar = pozadinaCentarYOsa;
+
+                PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [0] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [0];
+                PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [0] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [0];
+                PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [0] = 0.5f * (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [0] - xCentar);
+                PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [0] = 0.5f * (ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [0] - yCentar);
+            }
+
+            ppPomerajXZvezdiceSkrivenePozadine [0] = Random.Range (-2f, 2f);
+            ppPomerajYZvezdiceSkrivenePozadine [0] = Random.Range (-2f, 2f);
+            ppAlphaZvezdiceSkrivenePozadine [0] = 0f;
+            ppScaleZvezdiceSkrivenePozadine [0] = Random.Range (MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE);
+
+            ppAnimiranjeUTokuZvezdiceSkrivenePozadine [0] = true;
+
+            ppZvezdiceZaPortDoSkrivenePozadine [0].SetActive (true);
+            ppZvezdiceZaPortDoSkrivenePozadine [0].transform.localPosition = new Vector3 (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [0], ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [0], 0);
+            ppZvezdiceZaPortDoSkrivenePozadine [0].GetComponent<Renderer> ().material.color = new Color (1, 1, 1, ppAlphaZvezdiceSkrivenePozadine [0]);
+            // Scale is multiplied by the zoom value, so sparkles keep their size relative to the
+            // zoomed background.
+            ppZvezdiceZaPortDoSkrivenePozadine [0].transform.localScale = new Vector3 (vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine [0], vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine [0], 1);
+
+            // This staggers the slot starts. Slot i waits i * 10 *
+            // PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE seconds. Slot 0 waits zero, so the dTime added
+            // in the next loop pushes it past zero and it is respawned there on this same frame,
+            // with alpha 1.
+            for (int i = 0; i < 10; i++) {
+                ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] = -i * 10 * PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE;
+            }
+        }
+
+        if (ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine) {
+
+            for (int i = 0; i < 10; i++) {
+
+                // The delay counts up toward zero, and a slot spawns on the first frame it goes
+                // above zero.
+                ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] += dTime;
+
+                if (ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] > 0f) {
+
+                    ppAnimiranjeUTokuZvezdiceSkrivenePozadine [i] = true;
+                    ppVremeAnimiranjaZvezdiceSkrivenePozadine [i] = 0f;
+                    // The start point is jittered by up to 5 units on each axis around the
+                    // doorway's current position, so sparkles follow the doorway if it moves.
+                    ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i] = aktuelnaPozicijaXPortaDoSkrivenePozadine + Random.Range (-5f, 5f);
+                    ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i] = aktuelnaPozicijaYPortaDoSkrivenePozadine + Random.Range (-5f, 5f);
+
+                    if (vrednostZumiranja == 1) {
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i];
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i];
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] = 2f * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i];
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] = 2f * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i];
+                    }
+                    else {
+                        float xCentar = pozadinaCentarXOsa;
+                        float yCentar = pozadinaCentarYOsa;
+
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i];
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i];
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] = 0.5f * (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i] - xCentar);
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] = 0.5f * (ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i] - yCentar);
+                    }
+
+                    ppPomerajXZvezdiceSkrivenePozadine [i] = Random.Range (-2f, 2f);
+                    ppPomerajYZvezdiceSkrivenePozadine [i] = Random.Range (-2f, 2f);
+                    // Respawned slots start fully opaque. The fade-in branch below then sets alpha
+                    // to 5 * t on the next frame.
+                    ppAlphaZvezdiceSkrivenePozadine [i] = 1f;
+                    ppScaleZvezdiceSkrivenePozadine [i] = Random.Range (MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE);
+
+                    ppAnimiranjeUTokuZvezdiceSkrivenePozadine [i] = true;
+
+                    ppZvezdiceZaPortDoSkrivenePozadine [i].SetActive (true);
+                    ppZvezdiceZaPortDoSkrivenePozadine [i].transform.localPosition = new Vector3 (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i], ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i], 0);
+                    ppZvezdiceZaPortDoSkrivenePozadine [i].GetComponent<Renderer> ().material.color = new Color (1, 1, 1, ppAlphaZvezdiceSkrivenePozadine [i]);
+                    ppZvezdiceZaPortDoSkrivenePozadine [i].transform.localScale = new Vector3 (vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine [i], vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine [i], 1);
+
+                    // Parking the delay at -1000 stops this slot from spawning again in the same
+                    // burst. About 1000 seconds would have to pass first, and a new burst resets
+                    // all delays long before that.
+                    ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] = - 1000f;
+                }
+            }
+
+            for (int i = 0; i < 10; i++) {
+
+                if (ppAnimiranjeUTokuZvezdiceSkrivenePozadine [i]) {
+
+                    ppVremeAnimiranjaZvezdiceSkrivenePozadine [i] += dTime;
+
+                    // The lifetime is 1.5 seconds. At expiry every value is zeroed and the object
+                    // is hidden, so a stale position or alpha cannot show when the slot is reused.
+                    if (ppVremeAnimiranjaZvezdiceSkrivenePozadine [i] > 1.5f) {
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] = 0;
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] = 0;
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] = 0;
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] = 0;
+                        ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i] = 0;
+                        ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i] = 0;
+                        ppPomerajXZvezdiceSkrivenePozadine [i] = 0;
+                        ppPomerajYZvezdiceSkrivenePozadine [i] = 0;
+                        ppVremeAnimiranjaZvezdiceSkrivenePozadine [i] = 0f;
+                        ppAlphaZvezdiceSkrivenePozadine [i] = 0;
+                        ppScaleZvezdiceSkrivenePozadine [i] = 0;
+                        // The slot's start delay is reset from this constant. Whether the slot can
+                        // respawn before the next burst depends on the sign of that constant.
+                        ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+                        ppAnimiranjeUTokuZvezdiceSkrivenePozadine [i] = false;
+                        ppZvezdiceZaPortDoSkrivenePozadine [i].SetActive (false);
+                    }
+                    else {
+                        // The step is 30 units per second times a drift factor in [-2, 2], so a
+                        // sparkle moves at most 60 units per second per axis. The zoomed
+                        // coordinates move twice as far, which keeps them at double the normal
+                        // ones.
+                        float promenaKoordinata = Time.deltaTime * 30f;
+
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] += promenaKoordinata * ppPomerajXZvezdiceSkrivenePozadine [i];
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] += promenaKoordinata * ppPomerajYZvezdiceSkrivenePozadine [i];
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] += 2f * promenaKoordinata * ppPomerajXZvezdiceSkrivenePozadine [i];
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] += 2f * promenaKoordinata * ppPomerajYZvezdiceSkrivenePozadine [i];
+
+                        ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i] += promenaKoordinata * ppPomerajXZvezdiceSkrivenePozadine [i];
+                        ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i] += promenaKoordinata * ppPomerajYZvezdiceSkrivenePozadine [i];
+
+                        // Alpha ramps in as 5 * t, reaches 1 at 0.2 seconds and holds until 1
+                        // second. It then falls linearly over the last 0.5 seconds. For example, t
+                        // = 1.25 gives 0.5, and t = 1.5 gives 0.
+                        if (ppVremeAnimiranjaZvezdiceSkrivenePozadine [i] <= 1f) {
+                            ppAlphaZvezdiceSkrivenePozadine [i] = 5 * ppVremeAnimiranjaZvezdiceSkrivenePozadine [i];
+                            if (ppAlphaZvezdiceSkrivenePozadine [i] > 1) {
+                                ppAlphaZvezdiceSkrivenePozadine [i] = 1;
+                            }
+                        }
+                        else {
+                            ppAlphaZvezdiceSkrivenePozadine [i] = 1f - (ppVremeAnimiranjaZvezdiceSkrivenePozadine [i] - 1f) / 0.5f;
+                        }
+
+                        ppZvezdiceZaPortDoSkrivenePozadine [i].transform.localPosition = new Vector3 (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i], ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i], 0);
+                        // Assigning to material.color through the Renderer acts on that renderer's
+                        // own material instance, so each sparkle fades on its own.
+                        ppZvezdiceZaPortDoSkrivenePozadine [i].GetComponent<Renderer> ().material.color = new Color (1, 1, 1, ppAlphaZvezdiceSkrivenePozadine [i]);
+                        ppZvezdiceZaPortDoSkrivenePozadine [i].transform.localScale = new Vector3 (vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine [i], vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine [i], 1);
+                    }
+                }
+            }
+        }
+
+        // The flag is recomputed from the slots every frame. Once all ten are idle, the per-slot
+        // loops are skipped until the next burst sets the flag again.
+        ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = false;
+
+        for (int i = 0; i < 10; i++) {
+            if (ppAnimiranjeUTokuZvezdiceSkrivenePozadine [i]) {
+                ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Only scores above 999 are rewritten. For smaller scores textScore keeps whatever text it
+    /// already had.
+    /// </summary>
+    public void LokalizujPrikazTextScore (int brojPoena)
+    {
+        if (brojPoena > 999) {
+            // The leading part is the quotient by this constant. The remainder is written as three
+            // separate digits for hundreds, tens and units, so zeros inside it are kept, but only
+            // while the remainder stays below 1000.
+            int brojHiljada = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            brojPoena = brojPoena % MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            int BrojStotina = brojPoena / 100;
+            brojPoena = brojPoena % 100;
+            int brojDesetica = brojPoena / 10;
+            brojPoena = brojPoena % 10;
+            int brojJedinica = brojPoena;
+            // The separator string goes between the leading part and the last three digits. A
+            // negative score never reaches this branch.
+            textScore.text = System.Convert.ToString (brojHiljada) + stringZaLokalizacijuHiljada + System.Convert.ToString (BrojStotina) + System.Convert.ToString (brojDesetica) + System.Convert.ToString (brojJedinica);
+        }
+    }
+
+    /// <summary>
+    /// This matches LokalizujPrikazTextScore, but writes to the level-completed label. Both must
+    /// change together to keep the two labels formatted alike.
+    /// </summary>
+    public void LokalizujPrikazTextLevelCompleted (int brojPoena)
+    {
+        if (brojPoena > 999) {
+            int brojHiljada = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            brojPoena = brojPoena % MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            int BrojStotina = brojPoena / 100;
+            brojPoena = brojPoena % 100;
+            int brojDesetica = brojPoena / 10;
+            brojPoena = brojPoena % 10;
+            int brojJedinica = brojPoena;
+            textLevelCompletedPoints.text = System.Convert.ToString (brojHiljada) + stringZaLokalizacijuHiljada + System.Convert.ToString (BrojStotina) + System.Convert.ToString (brojDesetica) + System.Convert.ToString (brojJedinica);
+        }
+    }
+
+    public void InicijalizujPodatkePomocneKamere ()
+    {
+    }
+
+    /// <summary>
+    /// Fills tile positions for ten pages. Each page has 18 fixed slots, laid out as a 3 by 3 block
+    /// on the left and a 3 by 3 block on the right. BROJ_ZIVOTINJA_PO_STRANICI must be at least 18,
+    /// or pages overwrite each other. The arrays need at least 10 * BROJ_ZIVOTINJA_PO_STRANICI
+    /// entries.
+    /// </summary>
+    public void UzmiPozicijeZivotinja ()
+    {
+        for (int i = 0; i < 10; i++) {
+
+            // In the left block the columns sit at -700, -450 and -200, 250 apart. The rows sit at
+            // 340, 40 and -260, 300 apart. Slot index runs row by row within each block.
+            pozicijaZivotinjeX [0 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
+            pozicijaZivotinjeY [0 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+
+            pozicijaZivotinjeX [1 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
+            pozicijaZivotinjeY [1 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+
+            pozicijaZivotinjeX [2 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
+            pozicijaZivotinjeY [2 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+
+            pozicijaZivotinjeX [3 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
+            pozicijaZivotinjeY [3 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+
+            pozicijaZivotinjeX [4 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
+            pozicijaZivotinjeY [4 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+
+            pozicijaZivotinjeX [5 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
+            pozicijaZivotinjeY [5 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+
+            pozicijaZivotinjeX [6 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
+            pozicijaZivotinjeY [6 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+
+            pozicijaZivotinjeX [7 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
+            pozicijaZivotinjeY [7 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+
+            pozicijaZivotinjeX [8 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
+            pozicijaZivotinjeY [8 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+
+            // The right block's columns sit at 190, 440 and 690. Its rows match the left block's,
+            // so slots 9 to 17 mirror slots 0 to 8 in layout.
+            pozicijaZivotinjeX [9 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+            pozicijaZivotinjeY [9 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+
+            pozicijaZivotinjeX [10 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
+            pozicijaZivotinjeY [10 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+
+            pozicijaZivotinjeX [11 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
+            pozicijaZivotinjeY [11 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+
+            pozicijaZivotinjeX [12 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+            pozicijaZivotinjeY [12 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+
+            pozicijaZivotinjeX [13 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
+            pozicijaZivotinjeY [13 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+
+            pozicijaZivotinjeX [14 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
+            pozicijaZivotinjeY [14 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+
+            pozicijaZivotinjeX [15 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+            pozicijaZivotinjeY [15 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+
+            pozicijaZivotinjeX [16 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
+            pozicijaZivotinjeY [16 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+
+            pozicijaZivotinjeX [17 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
+            pozicijaZivotinjeY [17 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+        }
+    }
+
+    /// <summary>
+    /// Fills 180 names by index, 0 through 179, so imenaZivotinja must hold at least 180 entries.
+    /// The index is the animal's identity, and reordering entries changes which name belongs to
+    /// which animal.
+    /// </summary>
+    public void UzmiImenaZivotinja ()
+    {
+        imenaZivotinja [0] = "Hooded Butterflyfish";
+        imenaZivotinja [1] = "White-throated Kingfisher";
+        imenaZivotinja [2] = "Common Caribean Sea Star";
+        imenaZivotinja [3] = "Eurasian Hoopoe";
+        imenaZivotinja [4] = "Painted Turtle";
+
+        imenaZivotinja [5] = "Threadfin Butterflyfish";
+        imenaZivotinja [6] = "Northern Gannet";
+        imenaZivotinja [7] = "Old World Swallowtail";
+        imenaZivotinja [8] = "Eurasian Tree Sparrow";
+        imenaZivotinja [9] = "Tiger Cowrie Seashell";
+
+        imenaZivotinja [10] = "Rainbow Lorikeet";
+        imenaZivotinja [11] = "Regal Angelfish";
+        imenaZivotinja [12] = "Striped Mud Turtle";
+        imenaZivotinja [13] = "Red-whisked Bulbul";
+        imenaZivotinja [14] = "Menelaus Blue Morpho";
+
+        imenaZivotinja [15] = "Striped Dolphin";
+        imenaZivotinja [16] = "Blue Sea Star";
+        imenaZivotinja [17] = "Chestnut-headed Bee-eater";
+        imenaZivotinja [18] = "Grey Heron";
+        imenaZivotinja [19] = "Foxface Rabbitfish";
+
+        imenaZivotinja [20] = "Wood Turtle";
+        imenaZivotinja [21] = "Bluethroat";
+        imenaZivotinja [22] = "Friant's Sea Star";
+        imenaZivotinja [23] = "Teardrop Butterflyfish";
+        imenaZivotinja [24] = "Long-earred Owl";
+
+        imenaZivotinja [25] = "Scarce Swallowtail";
+        imenaZivotinja [26] = "Coahuilan Box Turtle";
+        imenaZivotinja [27] = "European Robin";
+        imenaZivotinja [28] = "Mammoth African Land Snail";
+        imenaZivotinja [29] = "Pacific Doublesaddle Butterflyfish";
+
+        imenaZivotinja [30] = "Virginia Rail Bird";
+        imenaZivotinja [31] = "Yellow Canary";
+        imenaZivotinja [32] = "Powderblue Surgeonfish";
+        imenaZivotinja [33] = "Reeves Turtle";
+        imenaZivotinja [34] = "Siberian Rubythroat";
+
+        imenaZivotinja [35] = "Estuary Grouper";
+        imenaZivotinja [36] = "Blue-eared Kingfisher";
+        imenaZivotinja [37] = "Leopard Grouper";
+        imenaZivotinja [38] = "Ornate Wood Turtle";
+        imenaZivotinja [39] = "Orange-headed Thrush";
+
+        imenaZivotinja [40] = "Blue Whale";
+        imenaZivotinja [41] = "Indian Sailfin Tang";
+        imenaZivotinja [42] = "Bright Crimson Northern Cardinal";
+        imenaZivotinja [43] = "Cushion Sea Star";
+        imenaZivotinja [44] = "Orange-barred Sulphur";
+
+        imenaZivotinja [45] = "Mute Swan";
+        imenaZivotinja [46] = "Common Snapping Turtle";
+        imenaZivotinja [47] = "Brown-spotted Sea Star";
+        imenaZivotinja [48] = "Queen Angelfish";
+        imenaZivotinja [49] = "Rosy Starling";
+
+        imenaZivotinja [50] = "Bluelined Grouper";
+        imenaZivotinja [51] = "European Crested Tit";
+        imenaZivotinja [52] = "Short-eared Owl";
+        imenaZivotinja [53] = "Parrotfish";
+        imenaZivotinja [54] = "Orange-bellied Flowerpecker";
+
+        imenaZivotinja [55] = "Green-banned Urania";
+        imenaZivotinja [56] = "Mississippi Map Turtle";
+        imenaZivotinja [57] = "Atlantic Auger Seashell";
+        imenaZivotinja [58] = "Bat Sea Star";
+        imenaZivotinja [59] = "Ruddy Kingfisher";
+
+        imenaZivotinja [60] = "Brambling";
+        imenaZivotinja [61] = "Sixbar Grouper";
+        imenaZivotinja [62] = "Saddled Butterflyfish";
+        imenaZivotinja [63] = "Hawfinch (female)";
+        imenaZivotinja [64] = "Three-spot Angelfish";
+
+        imenaZivotinja [65] = "Sandhill Crane";
+        imenaZivotinja [66] = "Killer Whale";
+        imenaZivotinja [67] = "French Partridge";
+        imenaZivotinja [68] = "Bicolor Angelfish";
+        imenaZivotinja [69] = "Little Bittern (male)";
+
+        imenaZivotinja [70] = "Musk Turtle";
+        imenaZivotinja [71] = "Red Knob Sea Star";
+        imenaZivotinja [72] = "Atlantic Puffin";
+        imenaZivotinja [73] = "Common Tiger Butterfly";
+        imenaZivotinja [74] = "Duskytail Grouper";
+
+        imenaZivotinja [75] = "Snowy-browed Flycatcher";
+        imenaZivotinja [76] = "Eastern Box Turtle";
+        imenaZivotinja [77] = "Cerith Seashell";
+        imenaZivotinja [78] = "Common Myna";
+        imenaZivotinja [79] = "French Angelfish";
+
+        imenaZivotinja [80] = "Thorny Sea Star";
+        imenaZivotinja [81] = "Red Ear Slider Turtle";
+        imenaZivotinja [82] = "Black-naped Monarch";
+        imenaZivotinja [83] = "Emperor Angelfish";
+        imenaZivotinja [84] = "Yellow Tomtit Bird";
+
+        imenaZivotinja [85] = "Starry Night Cracker";
+        imenaZivotinja [86] = "Yellow Weaver";
+        imenaZivotinja [87] = "Blue-ringed Angelfish";
+        imenaZivotinja [88] = "Red Canary";
+        imenaZivotinja [89] = "Yellow Bellied Turtle";
+
+        imenaZivotinja [90] = "Pig-nosed Turtle";
+        imenaZivotinja [91] = "Goldfinch";
+        imenaZivotinja [92] = "Red Admiral";
+        imenaZivotinja [93] = "Blue-and-white Flycatcher";
+        imenaZivotinja [94] = "Greasy Grouper";
+
+        imenaZivotinja [95] = "Roman Snail";
+        imenaZivotinja [96] = "Whale Shark";
+        imenaZivotinja [97] = "Spiny Sea Star";
+        imenaZivotinja [98] = "Yellow Tang";
+        imenaZivotinja [99] = "Balearica Crane";
+
+        imenaZivotinja [100] = "Orange-flanked Bush-Robin";
+        imenaZivotinja [101] = "European Pond Turtle";
+        imenaZivotinja [102] = "Blue Jay";
+        imenaZivotinja [103] = "Latticed Butterflyfish";
+        imenaZivotinja [104] = "Pearl-bordered Fritillary";
+
+        imenaZivotinja [105] = "Eyebrowed Thrush";
+        imenaZivotinja [106] = "Angel Wung Seashell";
+        imenaZivotinja [107] = "Pink Belly Sideneck Turtle";
+        imenaZivotinja [108] = "Indian Redfin Butterflyfish";
+        imenaZivotinja [109] = "Keel Billed Toucan";
+
+        imenaZivotinja [110] = "Indian Sea Star";
+        imenaZivotinja [111] = "White-rumped Shama";
+        imenaZivotinja [112] = "Ornate Box Turtle";
+        imenaZivotinja [113] = "Yellowmask Angelfish";
+        imenaZivotinja [114] = "Red-faced Liocichla";
+
+        imenaZivotinja [115] = "Scotch Bonnet Seashell";
+        imenaZivotinja [116] = "Ultramarine Flycatcher";
+        imenaZivotinja [117] = "Spotty Grouper";
+        imenaZivotinja [118] = "European Peacock";
+        imenaZivotinja [119] = "Silver-eared Mesia";
+
+        imenaZivotinja [120] = "Clown Fish";
+        imenaZivotinja [121] = "Banded Kingfisher";
+        imenaZivotinja [122] = "lack Breasted Leaf Turtle";
+        imenaZivotinja [123] = "Panamic Cushion Sea Star";
+        imenaZivotinja [124] = "Barn Owl";
+
+        imenaZivotinja [125] = "Garden Snail";
+        imenaZivotinja [126] = "Black-headed Bulbul";
+        imenaZivotinja [127] = "Long-beaked Coralfish";
+        imenaZivotinja [128] = "Blue Tit";
+        imenaZivotinja [129] = "Beaded Prickly Winkle Seashell";
+
+        imenaZivotinja [130] = "Bohemian Waxwing";
+        imenaZivotinja [131] = "West African Sideneck Turtle";
+        imenaZivotinja [132] = "Cloudy Grouper";
+        imenaZivotinja [133] = "Monarch";
+        imenaZivotinja [134] = "Bullfinch";
+
+        imenaZivotinja [135] = "Necklace Sea Star";
+        imenaZivotinja [136] = "Mounted Blue Marlin";
+        imenaZivotinja [137] = "Common Kestrel Falcon";
+        imenaZivotinja [138] = "Foureye Butterflyfish";
+        imenaZivotinja [139] = "Spotted Turtle";
+
+        imenaZivotinja [140] = "Common Stonechat";
+        imenaZivotinja [141] = "Chocolate Chip Sea Star";
+        imenaZivotinja [142] = "Mourning Cloak";
+        imenaZivotinja [143] = "Cormorant";
+        imenaZivotinja [144] = "Crested Goshawk";
+
+        imenaZivotinja [145] = "Eastern Snake Necked Turtle";
+        imenaZivotinja [146] = "Rock Beauty Angelfish";
+        imenaZivotinja [147] = "Common Kingfisher";
+        imenaZivotinja [148] = "Venustus Hap";
+        imenaZivotinja [149] = "Red-headed Trogon";
+
+        imenaZivotinja [150] = "Black-spotted Sea Star";
+        imenaZivotinja [151] = "Doris Longwing";
+        imenaZivotinja [152] = "Carolina Diamondback Terrapin Turtle";
+        imenaZivotinja [153] = "Dalmatinian Pelican";
+        imenaZivotinja [154] = "Blue-girdled Angelfish";
+
+        imenaZivotinja [155] = "European Bee-eater";
+        imenaZivotinja [156] = "Ribbed Cantharus Seashell";
+        imenaZivotinja [157] = "Avocet";
+        imenaZivotinja [158] = "Southern Festoon";
+        imenaZivotinja [159] = "Chestnut-bellied Rockthrush";
+
+        imenaZivotinja [160] = "Pyramid Butterflyfish";
+        imenaZivotinja [161] = "Brahminy Starling";
+        imenaZivotinja [162] = "White Stork";
+        imenaZivotinja [163] = "Horned Sea Star";
+        imenaZivotinja [164] = "Raccoon Butterflyfish";
+
+        imenaZivotinja [165] = "Red-backed Shrike";
+        imenaZivotinja [166] = "Bog Turtle";
+        imenaZivotinja [167] = "Hill Blue Flycatcher";
+        imenaZivotinja [168] = "Yellow Spotted Jezebel";
+        imenaZivotinja [169] = "Texas Map Turtle";
+
+        imenaZivotinja [170] = "Bluespine Unicornfish";
+        imenaZivotinja [171] = "Zebra Finch";
+        imenaZivotinja [172] = "Big Headed Turtle";
+        imenaZivotinja [173] = "Durian Redstart";
+        imenaZivotinja [174] = "Zebra Angelfish";
+
+        imenaZivotinja [175] = "Common Chaffinch (male)";
+        imenaZivotinja [176] = "Beluga Whale";
+        imenaZivotinja [177] = "Chinese Softshell Turtle";
+        imenaZivotinja [178] = "Black-breasted Thrush";
+        imenaZivotinja [179] = "Lined Butterflyfish";
+    }
+
+}
