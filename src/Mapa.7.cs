@@ -599,6 +599,20 @@ public partial class Mapa : MonoBehaviour {
     }
 
     /// <summary>
+    /// Marks the level's help panel as shown: writes '1' at position 50 + brojLevela of the active
+    /// player's save file, the character DaLiJeObjasnjenLevel reads, and leaves the rest as it was.
+    /// </summary>
+    public void PostaviUFajluDaJeObjasnjenLevel(int brojLevela)
+    {
+        docpath = Application.persistentDataPath;
+
+        string putanja = docpath + "/Player" + Convert.ToString(currentPlayerIndexAktivnogIgraca + 1) + ".text";
+        char[] concateString = File.ReadAllText(putanja).ToCharArray();
+        concateString[50 + brojLevela] = '1';
+        File.WriteAllText(putanja, new string(concateString));
+    }
+
+    /// <summary>
     /// Returns true only when xxx is the OK button. In that case it also swaps in the hover sprite
     /// from index 1; MouseNotOverObjasnjenLevel restores the sprite from index 0.
     /// </summary>
