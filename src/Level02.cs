@@ -340,6 +340,8 @@ public partial class Level02 : MonoBehaviour
     const float MAX_UDALJENOST_OD_IVICE_Y_OSE_HINT_JURI_EKRAN = 150f;
     const float MAX_POMERAJ_JURENJA_HINTA = 1000f;
     float timeOfAnimationZoomIn;
+    //trenutna vrednost zumiranja, od MIN_ZUMIRANJE do MAX_ZUMIRANJE
+    float vrednostZumiranja = MIN_ZUMIRANJE;
     public bool zumiranjeUkljuceno;
     public bool zumiranjeUkljucenoSkrivenaLokacija;
     public bool zumiranjeUkljucenoSkriveneLokacije;
@@ -784,6 +786,23 @@ public partial class Level02 : MonoBehaviour
 
         //zvezdice za početni prikaz skrivene pozadine za 20 sec
         float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
+
+        //svaka od PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO zvezdica oko porta do skrivene pozadine
+        GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        //koordinate zvezdica, obicne i kad je zumirano
+        float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
     //****************************prikaz svih zvezdica kad se kratko udje i iseze**************************
 
     //..................implementacija ZIVOTINJA.............
@@ -886,6 +905,15 @@ public partial class Level02 : MonoBehaviour
 
     //ispis imena zivotinje
     public GameObject slikaZaIspisImenaZivotinja;
+    public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
+
+    //svake zivotinje u albumu
+    string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
     //..................implementacija ZIVOTINJA.............
 
     //..................implementacija BRODOVI.............
@@ -961,5 +989,13 @@ public partial class Level02 : MonoBehaviour
 
     //ispis imena brodova
     public GameObject slikaZaIspisImenaBrodova;
+    public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
+
+    //svakog broda u albumu
+    string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
+    int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+    int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+    GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+    GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
     //..................implementacija BRODOVI..............
 }

@@ -3,6 +3,155 @@ using UnityEngine;
 public partial class Level04 : MonoBehaviour
 {
     /// <summary>
+    /// Creates from the prefabs what the level's methods use, then runs its own initialisation.
+    /// </summary>
+    void Start()
+    {
+        InicijalizujPodatkePomocneKamere();
+        UzmiPozicijeZivotinja();
+        UzmiImenaZivotinja();
+        UzmiPozicijeBrodova();
+        UzmiImenaBrodova();
+
+        zoomIn = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(ZOOM_IN_KOORDINATA_X, ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
+        zoomInSkrivenaLokacija = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_X, POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
+        backToMainMenu = (GameObject)Instantiate(mustraBackToMainMenu[0], new Vector3(BACK_TO_MAIN_MENU_KOORDINATA_X, BACK_TO_MAIN_MENU_KOORDINATA_Y, 0), Quaternion.identity);
+        albumZivotinja = (GameObject)Instantiate(mustraAlbumZivotinja[0], new Vector3(ALBUM_ZIVOTINJA_KOORDINATA_X, ALBUM_ZIVOTINJA_KOORDINATA_Y, 0), Quaternion.identity);
+
+        for (int pp = 0; pp < PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO; pp++)
+        {
+            ppZvezdiceZaPortDoSkrivenePozadine[pp] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(aktuelnaPozicijaXPortaDoSkrivenePozadine, aktuelnaPozicijaYPortaDoSkrivenePozadine, 0), Quaternion.identity);
+            ppZvezdiceZaPortDoSkrivenePozadine[pp].SetActive(false);
+        }
+
+        // album zivotinja, kao u Mapa.MapaUcitaj
+        podlogaZaPrikazZivotinja = (GameObject)Instantiate(mustraPodlogaZaPrikazZivotinja, new Vector3(15, 0, 0), Quaternion.identity);
+        zivotinjeStrelicaPrevious = (GameObject)Instantiate(mustraZivotinjeStrelicaPrevious[0], new Vector3(ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_X, ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_Y, 0), Quaternion.identity);
+        zivotinjeStrelicaNext = (GameObject)Instantiate(mustraZivotinjeStrelicaNext[0], new Vector3(ZIVOTINJE_STRELICA_NEXT_POZICIJA_X, ZIVOTINJE_STRELICA_NEXT_POZICIJA_Y, 0), Quaternion.identity);
+        zivotinjeBack = (GameObject)Instantiate(mustraZivotinjeBack[0], new Vector3(ZIVOTINJE_BACK_POZICIJA_X, ZIVOTINJE_BACK_POZICIJA_Y, 0), Quaternion.identity);
+        for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++)
+        {
+            zivotinjeAlbum[i] = (GameObject)Instantiate(mustraZivotinjeAlbum[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0), Quaternion.identity);
+            zivotinjeAlbumSilueta[i] = (GameObject)Instantiate(mustraZivotinjeAlbumSilueta[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0), Quaternion.identity);
+        }
+        for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
+            ispisImenaZivotinja[i].transform.localPosition = new Vector3(pozicijaZivotinjeX[i] + POMERAJ_IMENA_ZIVOTINJE_X, pozicijaZivotinjeY[i] + POMERAJ_IMENA_ZIVOTINJE_Y, 0);
+
+        // album brodova, skriven jer ga nista u nivou ne otvara
+        podlogaZaPrikazBrodova = (GameObject)Instantiate(mustraPodlogaZaPrikazBrodova, new Vector3(15, 0, 0), Quaternion.identity);
+        brodoviStrelicaPrevious = (GameObject)Instantiate(mustraBrodoviStrelicaPrevious[0], new Vector3(BRODOVI_STRELICA_PREVIOUS_POZICIJA_X, BRODOVI_STRELICA_PREVIOUS_POZICIJA_Y, 0), Quaternion.identity);
+        brodoviStrelicaNext = (GameObject)Instantiate(mustraBrodoviStrelicaNext[0], new Vector3(BRODOVI_STRELICA_NEXT_POZICIJA_X, BRODOVI_STRELICA_NEXT_POZICIJA_Y, 0), Quaternion.identity);
+        brodoviBack = (GameObject)Instantiate(mustraBrodoviBack[0], new Vector3(BRODOVI_BACK_POZICIJA_X, BRODOVI_BACK_POZICIJA_Y, 0), Quaternion.identity);
+        podlogaZaPrikazBrodova.SetActive(false);
+        brodoviStrelicaPrevious.SetActive(false);
+        brodoviStrelicaNext.SetActive(false);
+        brodoviBack.SetActive(false);
+        for (int i = 0; i < UKUPAN_BROJ_SVIH_BRODOVA; i++)
+        {
+            brodoviAlbum[i] = (GameObject)Instantiate(mustraBrodoviAlbum[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0), Quaternion.identity);
+            brodoviAlbumSilueta[i] = (GameObject)Instantiate(mustraBrodoviAlbumSilueta[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0), Quaternion.identity);
+            brodoviAlbum[i].SetActive(false);
+            brodoviAlbumSilueta[i].SetActive(false);
+        }
+
+        MapaDeaktivirajPrikazZivotinja();
+        LokalizujPrikazTextScore(currentPlayerBrojPoena);
+    }
+
+    // 0 zatvoren, 1 fade in, 2 otvoren, 3 fade out
+    private int stanjePrikazaZivotinja = 0;
+    private int prikazZivotinjaPressedButtonDown = 0;
+
+    void Update()
+    {
+        AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
+
+        // album zivotinja vodi se kao u GameManager-u album mape (stanja 95200 - 95290)
+        hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
+
+        switch (stanjePrikazaZivotinja)
+        {
+            case 0:
+                if (Input.GetMouseButtonUp(0))
+                {
+                    for (int i = 0; i < hits.Length; i++)
+                    {
+                        if (hits[i].collider.gameObject == albumZivotinja)
+                        {
+                            MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+                            MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
+                            MapaZatamniPrikazZivotinja();
+                            stanjePrikazaZivotinja = 1;
+                        }
+                    }
+                }
+                break;
+
+            case 1:
+                if (PrikazZivotinjaAnimirajFadeInElemenata())
+                    stanjePrikazaZivotinja = 2;
+                break;
+
+            case 2:
+                bool misIznadDugmeta = false;
+                for (int i = 0; i < hits.Length; i++)
+                {
+                    if (!misIznadDugmeta)
+                        misIznadDugmeta = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
+                }
+                if (!misIznadDugmeta)
+                    PrikazZivotinjaMouseNotOver();
+
+                if (Input.GetMouseButtonDown(0))
+                {
+                    prikazZivotinjaPressedButtonDown = 0;
+                    for (int i = 0; i < hits.Length; i++)
+                    {
+                        if (prikazZivotinjaPressedButtonDown <= 0)
+                            prikazZivotinjaPressedButtonDown = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
+                    }
+                }
+
+                if (Input.GetMouseButtonUp(0))
+                {
+                    int prikazZivotinjaPressedButtonUp = 0;
+                    for (int i = 0; i < hits.Length; i++)
+                    {
+                        if (prikazZivotinjaPressedButtonUp <= 0)
+                            prikazZivotinjaPressedButtonUp = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
+                    }
+                    if (prikazZivotinjaPressedButtonUp == prikazZivotinjaPressedButtonDown)
+                    {
+                        switch (prikazZivotinjaPressedButtonUp)
+                        {
+                            case 1:
+                                PrikazZivotinjaPrevious();
+                                break;
+                            case 2:
+                                PrikazZivotinjaNext();
+                                break;
+                            case 3:
+                                PrikazZivotinjaMouseNotOver();
+                                MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+                                stanjePrikazaZivotinja = 3;
+                                break;
+                        }
+                    }
+                    prikazZivotinjaPressedButtonDown = 0;
+                }
+                break;
+
+            case 3:
+                if (PrikazZivotinjaAnimirajFadeOutElemenata())
+                {
+                    MapaDeaktivirajPrikazZivotinja();
+                    stanjePrikazaZivotinja = 0;
+                }
+                break;
+        }
+    }
+
+    /// <summary>
     /// Runs every frame. Every 20 seconds that a hidden object is present in the hidden background,
     /// it starts a burst of up to 10 sparkle stars around the portal. Each star lives 1.5 seconds
     /// and is staggered after the one before it. The method must keep being called after the object
@@ -220,6 +369,16 @@ public partial class Level04 : MonoBehaviour
             }
         }
         //*********************************************************************************************
+    }
+
+    /// <summary>
+    /// Whether the hidden backdrop still holds an item to find. No table here says where each item
+    /// lies, so it counts as holding one until all UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE items of the
+    /// level are found.
+    /// </summary>
+    bool PostojiSkriveniPredmetUSkrivenojPozadini()
+    {
+        return brojNadjenihPredmetaUOvomLevelu < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE;
     }
 
     /// <summary>

@@ -338,6 +338,8 @@ public partial class Level04 : MonoBehaviour
     private const float MAX_POMERAJ_JURENJA_HINTA = 1000f;
 
     private float timeOfAnimationZoomIn;
+    //trenutna vrednost zumiranja, od MIN_ZUMIRANJE do MAX_ZUMIRANJE
+    private float vrednostZumiranja = MIN_ZUMIRANJE;
     /// <summary>
     /// There are separate zoom flags for the main scene and for the hidden location, because each
     /// has its own zoom button.
@@ -800,6 +802,23 @@ public partial class Level04 : MonoBehaviour
 
     private float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
 
+    //svaka od PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO zvezdica oko porta do skrivene pozadine
+    private GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    //koordinate zvezdica, obicne i kad je zumirano
+    private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
     //*********************************ANIMACIJE ZA PRIKAZ REDOSLEDA ZIVOTINJA IZ KOJIH JE FORMIRAN NIZ ILI NIZOVI*************************
     private const float MAX_OSVETLJENJE = 1.0f;
     private const float MIN_OSVETLJENJE = 0.0f;
@@ -901,6 +920,15 @@ public partial class Level04 : MonoBehaviour
 
 
     public GameObject slikaZaIspisImenaZivotinja;
+    public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
+
+    //svake zivotinje u albumu
+    private string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    private bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    private int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    private int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    private GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    private GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
 
     /// <summary>
     /// The same fitting for ship names: 400 / 20 allows about 20 letters.
@@ -983,4 +1011,12 @@ public partial class Level04 : MonoBehaviour
 
 
     public GameObject slikaZaIspisImenaBrodova;
+    public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
+
+    //svakog broda u albumu
+    private string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
+    private int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+    private int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+    private GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+    private GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
 }

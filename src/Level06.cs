@@ -619,6 +619,7 @@ public partial class Level06 : MonoBehaviour {
 
 	
 	float timeOfAnimationZoomIn;
+	float vrednostZumiranja = MIN_ZUMIRANJE;		// Promenljiva za trenutnu vrednost zumiranja, od MIN_ZUMIRANJE do MAX_ZUMIRANJE
 	
 	public bool zumiranjeUkljuceno;
     public bool zumiranjeUkljucenoSkrivenaLokacija;															            // Promenljiva za aktivan zoom in u skrivenoj lokaciji
@@ -1382,6 +1383,20 @@ public partial class Level06 : MonoBehaviour {
 	const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;	                                                                // Promenljiva za broj zvezdica koje u jednom prikazu skrivener pozadine istovremeno puštamo od jednom
 
 	float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;											// Promenljiva za proteklo vreme od pocetka prethodnog prikazivanja skrivene pozadine 
+	GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];	// Promenljiva za zvezdice oko porta do skrivene pozadine
+	bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];		// Promenljiva koja govori da li se zvezdica animira
+	float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];		// Promenljiva za vreme animiranja svake zvezdice
+	float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];	// Promenljiva za vreme do pocetka animiranja svake zvezdice
+	float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];	// Promenljiva za trenutnu poziciju svake zvezdice
+	float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];			// Promenljiva za pomeraj svake zvezdice
+	float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];				// Promenljiva za alpha svake zvezdice
+	float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];				// Promenljiva za scale svake zvezdice
+	float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];	// Promenljiva za koordinate svake zvezdice, obicne i kad je zumirano
+	float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
 	
 	
 	
@@ -1491,6 +1506,14 @@ public partial class Level06 : MonoBehaviour {
 	
 	
 	public GameObject slikaZaIspisImenaZivotinja;								// Promenljiva za referencu na sliku za ispis imena zivotinje
+	public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];	// Promenljiva za referencu na textove za ispis imena zivotinja
+
+	string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];				// Promenljiva za imena svih zivotinja
+	bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];				// Promenljiva koja govori da li je zivotinja nadjena
+	int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];					// Promenljiva za poziciju svake zivotinje u albumu
+	int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];			// Promenljiva u koje se smestaju reference na sve zivotinje u albumu
+	GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];	// Promenljiva u koje se smestaju reference na sve siluete u albumu
 
 	#endregion
 
@@ -1573,6 +1596,13 @@ public partial class Level06 : MonoBehaviour {
 	
 	
 	public GameObject slikaZaIspisImenaBrodova;								// Promenljiva za referencu na sliku za ispis imena zivotinje
+	public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];		// Promenljiva za referencu na textove za ispis imena brodova
+
+	string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];					// Promenljiva za imena svih brodova
+	int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];						// Promenljiva za poziciju svakog broda u albumu
+	int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];				// Promenljiva u koje se smestaju reference na sve brodove u albumu
+	GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];		// Promenljiva u koje se smestaju reference na sve siluete u albumu
 
 	#endregion
 	

@@ -370,6 +370,8 @@ public partial class Level07 : MonoBehaviour
 	private const float MAX_POMERAJ_JURENJA_HINTA = 1000;
 	
 	private float timeOfAnimationZoomIn;
+	//trenutna vrednost zumiranja, od MIN_ZUMIRANJE do MAX_ZUMIRANJE
+	private float vrednostZumiranja = MIN_ZUMIRANJE;
 	public bool zumiranjeUkljuceno = false;
 	/// <summary>
 	/// Two similar zoom flags exist for the hidden location. Check which one the code reads before
@@ -818,6 +820,22 @@ public partial class Level07 : MonoBehaviour
 	private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
 	private const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
 	private float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
+	//svaka od PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO zvezdica oko porta do skrivene pozadine
+	private GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	//koordinate zvezdica, obicne i kad je zumirano
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
 	
 	/////////////////////KONSTANTE ZA ALBUM ZIVOTINJA//////////////////
 	private const float MAX_OSVETLJENJE = 1f;
@@ -904,6 +922,15 @@ public partial class Level07 : MonoBehaviour
 	private GameObject zivotinjeBack;
 	
 	public GameObject slikaZaIspisImenaZivotinja;
+	public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
+
+	//svake zivotinje u albumu
+	private string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
 
 	//~~~~~~~~~~~~~KONSTANTE ZA PRIKAZ BRODOVA~~~~~~~~~~~~~
 	
@@ -971,4 +998,12 @@ public partial class Level07 : MonoBehaviour
 	private GameObject brodoviBack;
 	
 	public GameObject slikaZaIspisImenaBrodova;
+	public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
+
+	//svakog broda u albumu
+	private string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
+	private int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	private int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	private GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+	private GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
 }
