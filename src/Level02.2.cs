@@ -5,7 +5,8 @@ using UnityEngine.UI;
 public partial class Level02 : MonoBehaviour
 {		
 	/// <summary>
-	/// Creates from the prefabs what the level's methods use, then runs its own initialisation.
+	/// Runs the level's own initialisation, then creates from the prefabs what its methods use (the
+	/// album pictures go where UzmiPozicijeZivotinja puts them) and hides the album.
 	/// </summary>
 	void Start ()
 	{
@@ -54,6 +55,9 @@ public partial class Level02 : MonoBehaviour
 		}
 
 		MapaDeaktivirajPrikazZivotinja ();
+
+		// LokalizujPrikazTextScore rewrites only scores above 999, so the plain number is written first.
+		textScore.text = System.Convert.ToString (currentPlayerBrojPoena);
 		LokalizujPrikazTextScore (currentPlayerBrojPoena);
 	}
 
@@ -136,6 +140,16 @@ public partial class Level02 : MonoBehaviour
 			}
 			break;
 		}
+	}
+
+	/// <summary>
+	/// Whether the hidden backdrop still holds an item to find. No table here says where each item
+	/// lies, so it counts as holding one until all UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE items of the
+	/// level are found.
+	/// </summary>
+	public bool PostojiSkriveniPredmetUSkrivenojPozadini ()
+	{
+		return brojNadjenihPredmetaUOvomLevelu < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE;
 	}
 
 	/// <summary>
@@ -356,16 +370,6 @@ public partial class Level02 : MonoBehaviour
 					ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
 				
 			}
-	}
-
-	/// <summary>
-	/// Whether the hidden backdrop still holds an item to find. No table here says where each item
-	/// lies, so it counts as holding one until all UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE items of the
-	/// level are found.
-	/// </summary>
-	bool PostojiSkriveniPredmetUSkrivenojPozadini ()
-	{
-		return brojNadjenihPredmetaUOvomLevelu < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE;
 	}
 
 	public void LokalizujPrikazTextScore(int brojPoena)

@@ -3,7 +3,8 @@ using UnityEngine;
 public partial class Level04 : MonoBehaviour
 {
     /// <summary>
-    /// Creates from the prefabs what the level's methods use, then runs its own initialisation.
+    /// Runs the level's own initialisation, then creates from the prefabs what its methods use (the
+    /// album pictures go where UzmiPozicijeZivotinja puts them) and hides the album.
     /// </summary>
     void Start()
     {
@@ -55,6 +56,9 @@ public partial class Level04 : MonoBehaviour
         }
 
         MapaDeaktivirajPrikazZivotinja();
+
+        // LokalizujPrikazTextScore rewrites only scores above 999, so the plain number is written first.
+        textScore.text = System.Convert.ToString(currentPlayerBrojPoena);
         LokalizujPrikazTextScore(currentPlayerBrojPoena);
     }
 
@@ -149,6 +153,16 @@ public partial class Level04 : MonoBehaviour
                 }
                 break;
         }
+    }
+
+    /// <summary>
+    /// Whether the hidden backdrop still holds an item to find. No table here says where each item
+    /// lies, so it counts as holding one until all UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE items of the
+    /// level are found.
+    /// </summary>
+    public bool PostojiSkriveniPredmetUSkrivenojPozadini()
+    {
+        return brojNadjenihPredmetaUOvomLevelu < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE;
     }
 
     /// <summary>
@@ -369,16 +383,6 @@ public partial class Level04 : MonoBehaviour
             }
         }
         //*********************************************************************************************
-    }
-
-    /// <summary>
-    /// Whether the hidden backdrop still holds an item to find. No table here says where each item
-    /// lies, so it counts as holding one until all UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE items of the
-    /// level are found.
-    /// </summary>
-    bool PostojiSkriveniPredmetUSkrivenojPozadini()
-    {
-        return brojNadjenihPredmetaUOvomLevelu < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE;
     }
 
     /// <summary>
