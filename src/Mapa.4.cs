@@ -374,15 +374,16 @@ public partial class Mapa : MonoBehaviour
         }
         else
         {
-            // With a save present, the saved level is used unless it or the last played level goes
-            // beyond the highest played level, and then the highest played level wins.
+            // With a save present, the saved level's entry (saved levels count from 1) is used unless
+            // it or the last played level goes beyond the highest played level, and then the highest
+            // played level wins.
             if (currentPlayerPoslednjiSnimljeniLevel > currentPlayerMaksimalniOdigraniLevel || currentPlayerPoslednjiOdigraniLevelIliMiniGame > currentPlayerMaksimalniOdigraniLevel)
             {
                 currentPlayerIzabraniLevel = currentPlayerMaksimalniOdigraniLevel;
             }
             else
             {
-                currentPlayerIzabraniLevel = currentPlayerPoslednjiSnimljeniLevel;
+                currentPlayerIzabraniLevel = currentPlayerPoslednjiSnimljeniLevel - 1;
             }
             if (currentPlayerIzabraniLevel < 0)
             {
