@@ -17,8 +17,8 @@ public class UnityPlayer
 {
     /// <summary>Build scenes that hold Level01 … Level20; the other scenes from 2 to 29 hold mini games.</summary>
     static readonly int[] levelScenes = { 2, 4, 6, 8, 10, 12, 14, 15, 16, 17, 18, 19, 20, 21, 23, 24, 25, 26, 27, 28 };
-    /// <summary>No script indexes past 119 (the map's 120 entries), so a null array gets 120 placeholders.</summary>
-    const int NULL_ARRAY_LENGTH = 120;
+    /// <summary>No script indexes past 179 (the 180 animals of the albums), so a null array gets 180 placeholders.</summary>
+    const int NULL_ARRAY_LENGTH = 180;
 
     readonly StringBuilder output = new StringBuilder();
     public bool quit;
@@ -256,7 +256,7 @@ public class UnityPlayer
     {
         foreach (FieldInfo field in script.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
         {
-            if (field.IsNotSerialized) { continue; }
+            if ((field.Attributes & FieldAttributes.NotSerialized) != 0) { continue; }
             Type type = field.FieldType;
             if (type.IsArray && IsUnityType(type.GetElementType()))
             {
