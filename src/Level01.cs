@@ -33,7 +33,7 @@ public partial class Level01 : MonoBehaviour
 
     /// <summary>
     /// NonSerialized public fields are not saved by Unity, so values typed in the Inspector are not
-    /// kept. They must be assigned from code before use.
+    /// kept and the scene cannot fill them. The fields the level's start uses are serialized.
     /// </summary>
     [System.NonSerializedAttribute]
     public GameObject slikaZaIspisPredmeta;
@@ -47,7 +47,6 @@ public partial class Level01 : MonoBehaviour
     [System.NonSerializedAttribute]
     public GameObject slikaZaOstaleTextoveULevelu;
 
-    [System.NonSerializedAttribute]
     public Text textScore;
 
     [System.NonSerializedAttribute]
@@ -124,6 +123,15 @@ public partial class Level01 : MonoBehaviour
     private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_DRUGOJ_SLICI = 3; //UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_GLAVNOJ_SLICI+UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_DRUGOJ_SLICI = UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE
     private const int UKUPAN_BROJ_REDOVA_U_MENIJU = 10;
 
+    private string[] imenaSvihPredmeta = new string[UKUPAN_BROJ_PREDMETA];
+    private int[] brojPoenaPredmeta = new int[UKUPAN_BROJ_PREDMETA];
+    private int[] gdeSeNalaziPredmet = new int[UKUPAN_BROJ_PREDMETA]; //0 glavna slika, 1 skrivena pozadina
+    private float[] PREDMET_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA], PREDMET_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA]; //u nivoima
+    private float[] PREDMET_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA], PREDMET_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    private float[] aktuelnaPozicijaXPredmeta = new float[UKUPAN_BROJ_PREDMETA], aktuelnaPozicijaYPredmeta = new float[UKUPAN_BROJ_PREDMETA];
+    private float[] TEXT_PREDMETA_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE], TEXT_PREDMETA_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE]; //u nivoima
+    private float[] TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X = new float[4], TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y = new float[4]; //u nivoima
+
 
 
     [System.NonSerializedAttribute]
@@ -163,6 +171,7 @@ public partial class Level01 : MonoBehaviour
     private float pocetnaPozicijaXSkrivenePozadine, pocetnaPozicijaYSkrivenePozadine;
 
     private float KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+    private float KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
 
 
     [System.NonSerializedAttribute]
@@ -246,6 +255,15 @@ public partial class Level01 : MonoBehaviour
     private const int UKUPAN_BROJ_ZIVOTINJA = 9;
     private const int UKUPAN_BROJ_BRODOVA = 3;
 
+    private int[] brojPoenaPredmetaSrce = new int[UKUPAN_BROJ_SRCA], brojPoenaPredmetaSidro = new int[UKUPAN_BROJ_SIDRA];
+    private float[] SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA], SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA]; //u nivoima
+    private float[] SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA], SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    private float[] aktuelnaPozicijaXSrca = new float[UKUPAN_BROJ_SRCA], aktuelnaPozicijaYSrca = new float[UKUPAN_BROJ_SRCA];
+    private float[] SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA], SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA]; //u nivoima
+    private float[] SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA], SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    private float[] aktuelnaPozicijaXSidra = new float[UKUPAN_BROJ_SIDRA], aktuelnaPozicijaYSidra = new float[UKUPAN_BROJ_SIDRA];
+    private float[] PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA]; //u nivoima
+
     private int brojNadjenihPredmetaUOvomLevelu;
     private int brojNadjenihSrcaUOvomLevelu;
     private int brojAnimiranihZivotinjaUOvomLevelu;
@@ -264,6 +282,20 @@ public partial class Level01 : MonoBehaviour
     private const int MAX_BROJ_ZVEZDICA_PO_POENU_SRCE_SIDRO = 100;
 
     private const float MIN_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.3f, MAX_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.6f;
+
+    private float[] POEN_SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA], POEN_SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA]; //u nivoima
+    private float[] POEN_SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA], POEN_SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    private float[] aktuelnaPozicijaXPoenSrce = new float[UKUPAN_BROJ_SRCA], aktuelnaPozicijaYPoenSrce = new float[UKUPAN_BROJ_SRCA];
+    private float[] POEN_SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA], POEN_SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA]; //u nivoima
+    private float[] POEN_SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA], POEN_SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    private float[] aktuelnaPozicijaXPoenSidro = new float[UKUPAN_BROJ_SIDRA], aktuelnaPozicijaYPoenSidro = new float[UKUPAN_BROJ_SIDRA];
+    private float[] vremeAnimiranjaPoenaSrce = new float[UKUPAN_BROJ_SRCA], vremeAnimiranjaPoenaSidro = new float[UKUPAN_BROJ_SIDRA];
+    private float[] ZVEZDICA_POEN_SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA * 200], ZVEZDICA_POEN_SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA * 200]; //u nivoima
+    private float[] ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA * 200], ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA * 200];
+    private float[] aktuelnaPozicijaXZvezdicaPoenSrce = new float[UKUPAN_BROJ_SRCA * 200], aktuelnaPozicijaYZvezdicaPoenSrce = new float[UKUPAN_BROJ_SRCA * 200];
+    private float[] ZVEZDICA_POEN_SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA * 200], ZVEZDICA_POEN_SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA * 200]; //u nivoima
+    private float[] ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA * 200], ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA * 200];
+    private float[] aktuelnaPozicijaXZvezdicaPoenSidro = new float[UKUPAN_BROJ_SIDRA * 200], aktuelnaPozicijaYZvezdicaPoenSidro = new float[UKUPAN_BROJ_SIDRA * 200];
 
     /// <summary>
     /// Animal animations run in three phases: 0.3 s in, 2 s shown, 0.3 s out. That is 2.6 s in all.
@@ -302,6 +334,14 @@ public partial class Level01 : MonoBehaviour
     private const int MAX_BROJ_ZVEZDICA_PO_POENU = 100;
 
     private const float MIN_SCALE_ZVEZDICA_POEN = 0.3f, MAX_SCALE_ZVEZDICA_POEN = 0.6f;
+
+    private float[] POEN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA], POEN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA]; //u nivoima
+    private float[] POEN_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA], POEN_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    private float[] aktuelnaPozicijaXPoen = new float[UKUPAN_BROJ_PREDMETA], aktuelnaPozicijaYPoen = new float[UKUPAN_BROJ_PREDMETA];
+    private float[] vremeAnimiranjaPoena = new float[UKUPAN_BROJ_PREDMETA];
+    private float[] ZVEZDICA_POEN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU], ZVEZDICA_POEN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU]; //u nivoima
+    private float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU], ZVEZDICA_POEN_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+    private float[] aktuelnaPozicijaXZvezdicaPoen = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU], aktuelnaPozicijaYZvezdicaPoen = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
 
     public bool animiranjePoena; //kada se skupljaju poeni zbog animacije kada se nadje predmet
     public bool animiranjeScore;
@@ -369,6 +409,7 @@ public partial class Level01 : MonoBehaviour
     /// </summary>
     private const float MAX_POMERAJ_JURENJA_HINTA = 1000; //deljiv sa 4
     private float timeOfAnimationZoomIn; //za zoom in i za hint
+    private float vrednostZumiranja = MIN_ZUMIRANJE;
     public bool zumiranjeUkljuceno;
     public bool zumiranjeUkljucenoSkrivenaLokacija;
     public bool zumiranjeUkljucenoSkriveneLokacije;
@@ -587,11 +628,9 @@ public partial class Level01 : MonoBehaviour
     public GameObject mustraPozadina, mustraPodlogaZaHint, mustraPodlogaZaImenaPredmeta;
     [System.NonSerializedAttribute]
     public GameObject[] mustraPortDoSkrivenePozadine;
-    [System.NonSerializedAttribute]
     public GameObject mustraZvezdiceZaPortDoSkrivenePozadine;
     [System.NonSerializedAttribute]
     public GameObject mustraSkrivenaPozadina, mustraOkvirSkrivenePozadine;
-    [System.NonSerializedAttribute]
     public GameObject[] mustraZoomIn, mustraBackToMainMenu, mustraAlbumZivotinja, mustraAlbumBrodova;
     [System.NonSerializedAttribute]
     public GameObject[] mustraPredmeti, mustraPredmetiCeli;
@@ -737,6 +776,14 @@ public partial class Level01 : MonoBehaviour
     private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
     private const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
     private float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
+    private GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO], ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO], ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO], ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO], ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO], PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO]; //u nivoima
+    private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO], PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
 
 
 
@@ -792,16 +839,16 @@ public partial class Level01 : MonoBehaviour
     private const int POZ_X_Z15 = 190 * 1, POZ_Y_Z15 = -260;
     private const int POZ_X_Z16 = POZ_X_Z15 + 250, POZ_Y_Z16 = -260;
     private const int POZ_X_Z17 = POZ_X_Z16 + 250, POZ_Y_Z17 = -260;
+    private int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA], pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA]; //u nivoima
+    private string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    private bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
 
     private int aktivnaStranicaZivotinje;
 
     private float timeOfAnimationPrikazZivotinja;
 
-    [System.NonSerializedAttribute]
     public GameObject mustraPodlogaZaPrikazZivotinja;
-    [System.NonSerializedAttribute]
     public GameObject[] mustraZivotinjeStrelicaPrevious, mustraZivotinjeStrelicaNext, mustraZivotinjeBack;
-    [System.NonSerializedAttribute]
     public GameObject[] mustraZivotinjeAlbum, mustraZivotinjeAlbumSilueta;
 
 
@@ -809,9 +856,10 @@ public partial class Level01 : MonoBehaviour
     private GameObject zivotinjeStrelicaPrevious;
     private GameObject zivotinjeStrelicaNext;
     private GameObject zivotinjeBack;
+    private GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA], zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
 
-    [System.NonSerializedAttribute]
     public GameObject slikaZaIspisImenaZivotinja;
+    public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
 
     /// <summary>
     /// 400 / 20 = 20 letters fit in a ship name line.
@@ -851,6 +899,8 @@ public partial class Level01 : MonoBehaviour
     private const int POZ_X_B9 = POZ_X_B8 + 400, POZ_Y_B9 = 30;
     private const int POZ_X_B10 = 240, POZ_Y_B10 = -270;
     private const int POZ_X_B11 = POZ_X_B10 + 400, POZ_Y_B11 = -270;
+    private int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA], pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA]; //u nivoima
+    private string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
 
     private int aktivnaStranicaBrodova;
 
@@ -869,9 +919,11 @@ public partial class Level01 : MonoBehaviour
     private GameObject brodoviStrelicaPrevious;
     private GameObject brodoviStrelicaNext;
     private GameObject brodoviBack;
+    private GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA], brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
 
     [System.NonSerializedAttribute]
     public GameObject slikaZaIspisImenaBrodova;
+    public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
 
     //GameScene 22 - ObjasnjenjePrviNivo
     private const float OBJASNJENJE_PRVI_NIVO_POZADINA_KOORDINATA_X = 0f, OBJASNJENJE_PRVI_NIVO_POZADINA_KOORDINATA_Y = 130f; //u nivoima

@@ -3,6 +3,154 @@ using System;
 using UnityEngine.UI;
 
 public partial class Level03 : MonoBehaviour {
+	/// <summary>
+	/// Runs the level's own initialisation, then creates from the prefabs what its methods use (the
+	/// album pictures go where UzmiPozicijeZivotinja puts them) and hides the album.
+	/// </summary>
+	void Start()
+	{
+		InicijalizujPodatkePomocneKamere();
+		PreuzmiPocetnePozicijePredmeta();
+		UzmiPozicijeZivotinja();
+		UzmiImenaZivotinja();
+		UzmiPozicijeBrodova();
+		UzmiImenaBrodova();
+
+		zoomIn = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(ZOOM_IN_KOORDINATA_X, ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
+		zoomInSkrivenaLokacija = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_X, POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
+		backToMainMenu = (GameObject)Instantiate(mustraBackToMainMenu[0], new Vector3(BACK_TO_MAIN_MENU_KOORDINATA_X, BACK_TO_MAIN_MENU_KOORDINATA_Y, 0), Quaternion.identity);
+		albumZivotinja = (GameObject)Instantiate(mustraAlbumZivotinja[0], new Vector3(ALBUM_ZIVOTINJA_KOORDINATA_X, ALBUM_ZIVOTINJA_KOORDINATA_Y, 0), Quaternion.identity);
+
+		for(int i = 0; i < PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO; i++)
+		{
+			ppZvezdiceZaPortDoSkrivenePozadine[i] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(aktuelnaPozicijaXPortaDoSkrivenePozadine, aktuelnaPozicijaYPortaDoSkrivenePozadine, 0), Quaternion.identity);
+			ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
+		}
+
+		podlogaZaPrikazZivotinja = (GameObject)Instantiate(mustraPodlogaZaPrikazZivotinja, new Vector3(15, 0, 0), Quaternion.identity);
+		zivotinjeStrelicaPrevious = (GameObject)Instantiate(mustraZivotinjeStrelicaPrevious[0], new Vector3(ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_X, ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_Y, 0), Quaternion.identity);
+		zivotinjeStrelicaNext = (GameObject)Instantiate(mustraZivotinjeStrelicaNext[0], new Vector3(ZIVOTINJE_STRELICA_NEXT_POZICIJA_X, ZIVOTINJE_STRELICA_NEXT_POZICIJA_Y, 0), Quaternion.identity);
+		zivotinjeBack = (GameObject)Instantiate(mustraZivotinjeBack[0], new Vector3(ZIVOTINJE_BACK_POZICIJA_X, ZIVOTINJE_BACK_POZICIJA_Y, 0), Quaternion.identity);
+		for(int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++)
+		{
+			zivotinjeAlbum[i] = (GameObject)Instantiate(mustraZivotinjeAlbum[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0), Quaternion.identity);
+			zivotinjeAlbumSilueta[i] = (GameObject)Instantiate(mustraZivotinjeAlbumSilueta[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0), Quaternion.identity);
+		}
+		for(int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
+		{
+			ispisImenaZivotinja[i].transform.localPosition = new Vector3(pozicijaZivotinjeX[i] + POMERAJ_IMENA_ZIVOTINJE_X, pozicijaZivotinjeY[i] + POMERAJ_IMENA_ZIVOTINJE_Y, 0);
+		}
+		MapaDeaktivirajPrikazZivotinja();
+
+		// LokalizujPrikazTextScore rewrites only scores above 999, so the plain number is written first.
+		textScore.text = System.Convert.ToString(currentPlayerBrojPoena);
+		LokalizujPrikazTextScore(currentPlayerBrojPoena);
+	}
+
+	private int stanjePrikazaZivotinja = 0; // 0 zatvoren, 1 fade in, 2 otvoren, 3 fade out
+	private int prikazZivotinjaPressedButtonDown = 0;
+
+	/// <summary>
+	/// Runs the sparkles, and drives the animals album as GameManager drives the map's (states 95200-95290):
+	/// a click on albumZivotinja opens it; inside, 1 is previous, 2 is next and 3 closes it.
+	/// </summary>
+	void Update()
+	{
+		AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
+
+		hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
+		switch(stanjePrikazaZivotinja)
+		{
+			case 0:
+				for(int i = 0; i < hits.Length; i++)
+				{
+					if(Input.GetMouseButtonUp(0) && hits[i].collider.gameObject == albumZivotinja)
+					{
+						MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+						MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
+						MapaZatamniPrikazZivotinja();
+						stanjePrikazaZivotinja = 1;
+					}
+				}
+				break;
+			case 1:
+				if(PrikazZivotinjaAnimirajFadeInElemenata())
+				{
+					stanjePrikazaZivotinja = 2;
+				}
+				break;
+			case 2:
+				bool misJeIznadDugmeta = false;
+				for(int i = 0; i < hits.Length && !misJeIznadDugmeta; i++)
+				{
+					misJeIznadDugmeta = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
+				}
+				if(!misJeIznadDugmeta)
+				{
+					PrikazZivotinjaMouseNotOver();
+				}
+
+				if(Input.GetMouseButtonDown(0))
+				{
+					prikazZivotinjaPressedButtonDown = 0;
+					for(int i = 0; i < hits.Length && prikazZivotinjaPressedButtonDown <= 0; i++)
+					{
+						prikazZivotinjaPressedButtonDown = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
+					}
+				}
+				int pritisnutoDugme = 0;
+				if(Input.GetMouseButtonUp(0))
+				{
+					for(int i = 0; i < hits.Length && pritisnutoDugme <= 0; i++)
+					{
+						pritisnutoDugme = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
+					}
+					if(pritisnutoDugme != prikazZivotinjaPressedButtonDown)
+					{
+						pritisnutoDugme = 0;
+					}
+				}
+				switch(pritisnutoDugme)
+				{
+					case 1:
+						PrikazZivotinjaPrevious();
+						break;
+					case 2:
+						PrikazZivotinjaNext();
+						break;
+					case 3:
+						PrikazZivotinjaMouseNotOver();
+						MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+						stanjePrikazaZivotinja = 3;
+						break;
+				}
+				break;
+			case 3:
+				if(PrikazZivotinjaAnimirajFadeOutElemenata())
+				{
+					MapaDeaktivirajPrikazZivotinja();
+					stanjePrikazaZivotinja = 0;
+				}
+				break;
+		}
+	}
+
+	/// <summary>
+	/// Whether the hidden background still holds an item: some item's place (gdeSeNalaziPredmet) is 1,
+	/// the hidden background.
+	/// </summary>
+	public bool PostojiSkriveniPredmetUSkrivenojPozadini()
+	{
+		for(int i = 0; i < UKUPAN_BROJ_PREDMETA; i++)
+		{
+			if(gdeSeNalaziPredmet[i] == 1)
+			{
+				return true;
+			}
+		}
+		return false;
+	}
+
 /// <summary>
 /// Runs once per frame. While an item is still hidden behind the secret background, it counts time,
 /// and after more than 20 seconds it starts a burst of ten sparkles around the entrance. Each

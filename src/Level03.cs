@@ -147,6 +147,7 @@ public partial class Level03 : MonoBehaviour
 	/// Set at run time, not declared const; it gives the far x limit the hidden scene moves to.
 	/// </summary>
 	private float KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+	private float KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
 	#endregion
 	#region PARAMETRI_MODULE_SKRIVENA_POZADINA
 	public bool skrivenaPozadinaAktivna;
@@ -202,6 +203,19 @@ public partial class Level03 : MonoBehaviour
 	private const float TOTAL_TIME_OF_ANIMATION = 0.25f;
 	private float timeOfAnimationFadeIn;
 	private float timeOfAnimationFadeInSkrivenaPozadina;
+	private string[] imenaSvihPredmeta = new string[UKUPAN_BROJ_PREDMETA];
+	private int[] brojPoenaPredmeta = new int[UKUPAN_BROJ_PREDMETA];
+	private int[] gdeSeNalaziPredmet = new int[UKUPAN_BROJ_PREDMETA]; //0 glavna slika, 1 skrivena pozadina
+	private float[] PREDMET_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] PREDMET_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] PREDMET_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] PREDMET_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] aktuelnaPozicijaXPredmeta = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] aktuelnaPozicijaYPredmeta = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] TEXT_PREDMETA_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE];
+	private float[] TEXT_PREDMETA_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE];
+	private float[] TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X = new float[4];
+	private float[] TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y = new float[4];
 	#endregion
 	#region PARAMETRI_NADJENI_PREDMETI
 	private const float UKUPNO_VREME_ANIMACIJE_FADE_IN_TABLE_SA_NATPISOM = 0.3f;
@@ -213,6 +227,22 @@ public partial class Level03 : MonoBehaviour
 	private const int UKUPAN_BROJ_SIDRA = 3;
 	private const int UKUPAN_BROJ_ZIVOTINJA = 9;
 	private const int UKUPAN_BROJ_BRODOVA = 3;
+	private int[] brojPoenaPredmetaSrce = new int[UKUPAN_BROJ_SRCA];
+	private int[] brojPoenaPredmetaSidro = new int[UKUPAN_BROJ_SIDRA];
+	private float[] SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+	private float[] SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+	private float[] SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+	private float[] SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+	private float[] aktuelnaPozicijaXSrca = new float[UKUPAN_BROJ_SRCA];
+	private float[] aktuelnaPozicijaYSrca = new float[UKUPAN_BROJ_SRCA];
+	private float[] SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+	private float[] SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+	private float[] SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+	private float[] SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+	private float[] aktuelnaPozicijaXSidra = new float[UKUPAN_BROJ_SIDRA];
+	private float[] aktuelnaPozicijaYSidra = new float[UKUPAN_BROJ_SIDRA];
+	private float[] PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+	private float[] PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
 	private int brojNadjenihPredmetaUOvomLevelu;
 	private int brojNadjenihSrcaUOvomLevelu;
 	private int brojAnimiranihZivotinjaUOvomLevelu;
@@ -233,6 +263,32 @@ public partial class Level03 : MonoBehaviour
 	private const int MAX_BROJ_ZVEZDICA_PO_POENU_SRCE_SIDRO = 100;
 	private const float MIN_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.3f;
 	private const float MAX_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.6f;
+	private float[] POEN_SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+	private float[] POEN_SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+	private float[] POEN_SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+	private float[] POEN_SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+	private float[] aktuelnaPozicijaXPoenSrce = new float[UKUPAN_BROJ_SRCA];
+	private float[] aktuelnaPozicijaYPoenSrce = new float[UKUPAN_BROJ_SRCA];
+	private float[] POEN_SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+	private float[] POEN_SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+	private float[] POEN_SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+	private float[] POEN_SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+	private float[] aktuelnaPozicijaXPoenSidro = new float[UKUPAN_BROJ_SIDRA];
+	private float[] aktuelnaPozicijaYPoenSidro = new float[UKUPAN_BROJ_SIDRA];
+	private float[] vremeAnimiranjaPoenaSrce = new float[UKUPAN_BROJ_SRCA];
+	private float[] vremeAnimiranjaPoenaSidro = new float[UKUPAN_BROJ_SIDRA];
+	private float[] ZVEZDICA_POEN_SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA * 200];
+	private float[] ZVEZDICA_POEN_SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA * 200];
+	private float[] ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA * 200];
+	private float[] ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA * 200];
+	private float[] aktuelnaPozicijaXZvezdicaPoenSrce = new float[UKUPAN_BROJ_SRCA * 200];
+	private float[] aktuelnaPozicijaYZvezdicaPoenSrce = new float[UKUPAN_BROJ_SRCA * 200];
+	private float[] ZVEZDICA_POEN_SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA * 200];
+	private float[] ZVEZDICA_POEN_SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA * 200];
+	private float[] ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA * 200];
+	private float[] ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA * 200];
+	private float[] aktuelnaPozicijaXZvezdicaPoenSidro = new float[UKUPAN_BROJ_SIDRA * 200];
+	private float[] aktuelnaPozicijaYZvezdicaPoenSidro = new float[UKUPAN_BROJ_SIDRA * 200];
 	/// <summary>
 	/// Animals and ships animate in three stages of 0.3 s, 2 s and 0.3 s, 2.6 s in all.
 	/// </summary>
@@ -268,6 +324,19 @@ public partial class Level03 : MonoBehaviour
 	private const int MAX_BROJ_ZVEZDICA_PO_POENU = 100;
 	private const float MIN_SCALE_ZVEZDICA_POEN = 0.3f;
 	private const float MAX_SCALE_ZVEZDICA_POEN = 0.6f;
+	private float[] POEN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] POEN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] POEN_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] POEN_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] aktuelnaPozicijaXPoen = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] aktuelnaPozicijaYPoen = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] vremeAnimiranjaPoena = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] ZVEZDICA_POEN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+	private float[] ZVEZDICA_POEN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+	private float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+	private float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+	private float[] aktuelnaPozicijaXZvezdicaPoen = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+	private float[] aktuelnaPozicijaYZvezdicaPoen = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
 	public bool animiranjePoena;
 	public bool animiranjeScore;
 	public bool animiranjeZvezdicaPoen;
@@ -334,6 +403,7 @@ public partial class Level03 : MonoBehaviour
 	private const float MAX_UDALJENOST_OD_IVICE_Y_OSE_HINT_JURI_EKRAN = 150;
 	private const float MAX_POMERAJ_JURENJA_HINTA = 1000;
 	private float timeOfAnimationZoomIn;
+	private float vrednostZumiranja = MIN_ZUMIRANJE;
 	public bool zumiranjeUkljuceno;
 	/// <summary>
 	/// The main scene and the hidden scene each have their own zoom flags.
@@ -719,6 +789,20 @@ public partial class Level03 : MonoBehaviour
 	private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
 	private const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
 	private float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
+	private GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
 	#endregion
 	#region PARAMETRI_PRIKAZ_ZIVOTINJA
 	private const float MAX_OSVETLJENJE = 1;
@@ -785,6 +869,10 @@ public partial class Level03 : MonoBehaviour
 	private const int POZ_Y_Z16 = -260;
 	private const int POZ_X_Z17 = 690;
 	private const int POZ_Y_Z17 = -260;
+	private int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
 	private int aktivnaStranicaZivotinje;
 	private float timeOfAnimationPrikazZivotinja;
 	public GameObject mustraPodlogaZaPrikazZivotinja;
@@ -797,7 +885,10 @@ public partial class Level03 : MonoBehaviour
 	private GameObject zivotinjeStrelicaPrevious;
 	private GameObject zivotinjeStrelicaNext;
 	private GameObject zivotinjeBack;
+	private GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
 	public GameObject slikaZaIspisImenaZivotinja;
+	public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
 	#endregion
 	#region PARAMETRI_PRIKAZ_BRODOVA
 	private const float SIRINA_ZA_ISPIS_IMENA_BRODOVA = 400;
@@ -846,6 +937,9 @@ public partial class Level03 : MonoBehaviour
 	private const int POZ_Y_B10 = -270;
 	private const int POZ_X_B11 = 640;
 	private const int POZ_Y_B11 = -270;
+	private int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	private int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	private string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
 	private int aktivnaStranicaBrodova;
 	private float timeOfAnimationPrikazBrodova;
 	public GameObject mustraPodlogaZaPrikazBrodova;
@@ -858,6 +952,9 @@ public partial class Level03 : MonoBehaviour
 	private GameObject brodoviStrelicaPrevious;
 	private GameObject brodoviStrelicaNext;
 	private GameObject brodoviBack;
+	private GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+	private GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
 	public GameObject slikaZaIspisImenaBrodova;
+	public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
 	#endregion
 }
