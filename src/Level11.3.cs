@@ -2,6 +2,140 @@ using UnityEngine;
 
 public partial class Level11 : MonoBehaviour
 {
+    /// <summary>
+    /// Runs the level's own initialisation, then creates from the prefabs what the level's methods
+    /// use (album pictures are placed at the positions UzmiPozicijeZivotinja gives).
+    /// </summary>
+    void Start()
+    {
+        InicijalizujPodatkePomocneKamere();
+        PreuzmiPocetnePozicijePredmeta();
+        UzmiPozicijeZivotinja();
+        UzmiImenaZivotinja();
+        UzmiPozicijeBrodova();
+        UzmiImenaBrodova();
+
+        zoomIn = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(ZOOM_IN_KOORDINATA_X, ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
+        zoomInSkrivenaLokacija = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_X, POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
+        backToMainMenu = (GameObject)Instantiate(mustraBackToMainMenu[0], new Vector3(BACK_TO_MAIN_MENU_KOORDINATA_X, BACK_TO_MAIN_MENU_KOORDINATA_Y, 0), Quaternion.identity);
+        albumZivotinja = (GameObject)Instantiate(mustraAlbumZivotinja[0], new Vector3(ALBUM_ZIVOTINJA_KOORDINATA_X, ALBUM_ZIVOTINJA_KOORDINATA_Y, 0), Quaternion.identity);
+
+        // zvezdice porta do skrivene pozadine se pale tek kada krene njihova animacija
+        for (int i = 0; i < PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO; i++)
+        {
+            ppZvezdiceZaPortDoSkrivenePozadine[i] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0), Quaternion.identity);
+            ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
+        }
+
+        // album zivotinja, kao u Mapa.MapaUcitaj
+        podlogaZaPrikazZivotinja = (GameObject)Instantiate(mustraPodlogaZaPrikazZivotinja, new Vector3(15, 0, 0), Quaternion.identity);
+        zivotinjeStrelicaPrevious = (GameObject)Instantiate(mustraZivotinjeStrelicaPrevious[0], new Vector3(ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_X, ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_Y, 0), Quaternion.identity);
+        zivotinjeStrelicaNext = (GameObject)Instantiate(mustraZivotinjeStrelicaNext[0], new Vector3(ZIVOTINJE_STRELICA_NEXT_POZICIJA_X, ZIVOTINJE_STRELICA_NEXT_POZICIJA_Y, 0), Quaternion.identity);
+        zivotinjeBack = (GameObject)Instantiate(mustraZivotinjeBack[0], new Vector3(ZIVOTINJE_BACK_POZICIJA_X, ZIVOTINJE_BACK_POZICIJA_Y, 0), Quaternion.identity);
+        for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++)
+        {
+            zivotinjeAlbum[i] = (GameObject)Instantiate(mustraZivotinjeAlbum[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0), Quaternion.identity);
+            zivotinjeAlbumSilueta[i] = (GameObject)Instantiate(mustraZivotinjeAlbumSilueta[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0), Quaternion.identity);
+        }
+        for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
+        {
+            ispisImenaZivotinja[i].transform.localPosition = new Vector3(pozicijaZivotinjeX[i] + POMERAJ_IMENA_ZIVOTINJE_X, pozicijaZivotinjeY[i] + POMERAJ_IMENA_ZIVOTINJE_Y, 0);
+        }
+        MapaDeaktivirajPrikazZivotinja();
+
+        textScore.text = System.Convert.ToString(currentPlayerBrojPoena);
+        LokalizujPrikazTextScore(currentPlayerBrojPoena);
+    }
+
+    private int stanjePrikazaZivotinja = 0; // 0 zatvoren, 1 fade in, 2 otvoren, 3 fade out
+    private int prikazZivotinjaPressedButtonDown = 0;
+
+    /// <summary>
+    /// Sparkles at the port every frame; drives the animals album as GameManager drives the map's
+    /// (a click on albumZivotinja opens it; 1 previous, 2 next, 3 back).
+    /// </summary>
+    void Update()
+    {
+        AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
+
+        hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
+        switch (stanjePrikazaZivotinja)
+        {
+            case 0:
+                if (Input.GetMouseButtonUp(0))
+                {
+                    for (int i = 0; i < hits.Length; i++)
+                    {
+                        if (hits[i].collider.gameObject == albumZivotinja)
+                        {
+                            MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+                            MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
+                            MapaZatamniPrikazZivotinja();
+                            stanjePrikazaZivotinja = 1;
+                        }
+                    }
+                }
+                break;
+
+            case 1:
+                if (PrikazZivotinjaAnimirajFadeInElemenata())
+                {
+                    stanjePrikazaZivotinja = 2;
+                }
+                break;
+
+            case 2:
+                bool misJeIznadDugmeta = false;
+                int dugmeIspodMisa = 0;
+                for (int i = 0; i < hits.Length; i++)
+                {
+                    if (!misJeIznadDugmeta)
+                    {
+                        misJeIznadDugmeta = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
+                    }
+                    if (dugmeIspodMisa <= 0)
+                    {
+                        dugmeIspodMisa = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
+                    }
+                }
+                if (!misJeIznadDugmeta)
+                {
+                    PrikazZivotinjaMouseNotOver();
+                }
+
+                if (Input.GetMouseButtonDown(0))
+                {
+                    prikazZivotinjaPressedButtonDown = dugmeIspodMisa;
+                }
+                if (Input.GetMouseButtonUp(0) && dugmeIspodMisa == prikazZivotinjaPressedButtonDown)
+                {
+                    switch (dugmeIspodMisa)
+                    {
+                        case 1:
+                            PrikazZivotinjaPrevious();
+                            break;
+                        case 2:
+                            PrikazZivotinjaNext();
+                            break;
+                        case 3:
+                            PrikazZivotinjaMouseNotOver();
+                            MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+                            stanjePrikazaZivotinja = 3;
+                            break;
+                    }
+                }
+                break;
+
+            case 3:
+                if (PrikazZivotinjaAnimirajFadeOutElemenata())
+                {
+                    MapaDeaktivirajPrikazZivotinja();
+                    stanjePrikazaZivotinja = 0;
+                }
+                break;
+        }
+    }
+
     public void AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis()
     {
         float deltaVreme = Time.deltaTime;
@@ -182,6 +316,27 @@ public partial class Level11 : MonoBehaviour
                 ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
             }
         }
+    }
+
+    /// <summary>
+    /// True while the level still has items to find (brojNadjenihPredmetaUOvomLevelu below
+    /// UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE) and one of its items lies in the hidden background
+    /// (gdeSeNalaziPredmet 1, set by PreuzmiPocetnePozicijePredmeta).
+    /// </summary>
+    public bool PostojiSkriveniPredmetUSkrivenojPozadini()
+    {
+        if (brojNadjenihPredmetaUOvomLevelu >= UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE)
+        {
+            return false;
+        }
+        for (int i = 0; i < UKUPAN_BROJ_PREDMETA; i++)
+        {
+            if (gdeSeNalaziPredmet[i] == 1)
+            {
+                return true;
+            }
+        }
+        return false;
     }
 
     /// <summary>

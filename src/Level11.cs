@@ -135,6 +135,39 @@ public partial class Level11 : MonoBehaviour {
     const int TIME_KOORDINATA_X = 697;
     const int TIME_KOORDINATA_Y = 544;
 
+    // Podaci o predmetima, srcima i sidrima (popunjava ih PreuzmiPocetnePozicijePredmeta)
+    string[] imenaSvihPredmeta = new string[UKUPAN_BROJ_PREDMETA];
+    int[] brojPoenaPredmeta = new int[UKUPAN_BROJ_PREDMETA];
+    int[] gdeSeNalaziPredmet = new int[UKUPAN_BROJ_PREDMETA];   // 0 - glavna slika, 1 - skrivena pozadina
+    float[] PREDMET_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+    float[] PREDMET_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    float[] PREDMET_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+    float[] PREDMET_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaXPredmeta = new float[UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaYPredmeta = new float[UKUPAN_BROJ_PREDMETA];
+
+    int[] brojPoenaPredmetaSrce = new int[UKUPAN_BROJ_SRCA];
+    float[] SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+    float[] SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    float[] SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+    float[] SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaXSrca = new float[UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaYSrca = new float[UKUPAN_BROJ_SRCA];
+
+    int[] brojPoenaPredmetaSidro = new int[UKUPAN_BROJ_SIDRA];
+    float[] SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaXSidra = new float[UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaYSidra = new float[UKUPAN_BROJ_SIDRA];
+
+    // Koordinate imena trazenih predmeta i broja preostalih predmeta u Canvasu
+    float[] TEXT_PREDMETA_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE];
+    float[] TEXT_PREDMETA_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE];
+    float[] TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X = new float[4];
+    float[] TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y = new float[4];
+
 
 
 
@@ -168,6 +201,7 @@ public partial class Level11 : MonoBehaviour {
 
     // Krajnja pozicija skrivene pozadine
     float KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+    float KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
 
     // Da li je aktivna skrivena pozadina
     public bool skrivenaPozadinaAktivna;
@@ -286,6 +320,10 @@ public partial class Level11 : MonoBehaviour {
     const float ALBUM_BROD_KOORDINATA_X = +734;
     const float ALBUM_BROD_KOORDINATA_Y = -492;
 
+    // Pozicije prikaza sidra za brodove
+    float[] PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+
     // Pomeranje poena i zvezdice za srca i sidra
     const float BRZINA_POMERANJA_POENA_SRCE_SIDRO = 1200f;
     const int MAX_BROJ_ZVEZDICA_PO_POENU_SRCE_SIDRO = 100;
@@ -338,6 +376,31 @@ public partial class Level11 : MonoBehaviour {
 
     // Brzina pomeranja poena      
     const float BRZINA_POMERANJA_POENA = 1200f;
+
+    // Pocetne pozicije poena za predmete, srca i sidra i vreme njihovog animiranja do score-a
+    float[] POEN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+    float[] POEN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    float[] POEN_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+    float[] POEN_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaXPoen = new float[UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaYPoen = new float[UKUPAN_BROJ_PREDMETA];
+    float[] vremeAnimiranjaPoena = new float[UKUPAN_BROJ_PREDMETA];
+
+    float[] POEN_SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+    float[] POEN_SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    float[] POEN_SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+    float[] POEN_SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaXPoenSrce = new float[UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaYPoenSrce = new float[UKUPAN_BROJ_SRCA];
+    float[] vremeAnimiranjaPoenaSrce = new float[UKUPAN_BROJ_SRCA];
+
+    float[] POEN_SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] POEN_SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] POEN_SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] POEN_SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaXPoenSidro = new float[UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaYPoenSidro = new float[UKUPAN_BROJ_SIDRA];
+    float[] vremeAnimiranjaPoenaSidro = new float[UKUPAN_BROJ_SIDRA];
     #endregion
 
     #region Izlazak zvezdica iz score-a i time-a nakon osvojenog poena
@@ -373,6 +436,28 @@ public partial class Level11 : MonoBehaviour {
 
     // Brzina padanja zvezdica u odnosu na ose 
     const float BRZINA_PADANA_ZVEZDICA_POEN = 10f;
+
+    // Pozicije zvezdica poena: 100 po predmetu, 200 po srcu i sidru
+    float[] ZVEZDICA_POEN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+    float[] ZVEZDICA_POEN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+    float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+    float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+    float[] aktuelnaPozicijaXZvezdicaPoen = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+    float[] aktuelnaPozicijaYZvezdicaPoen = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+
+    float[] ZVEZDICA_POEN_SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA * 200];
+    float[] ZVEZDICA_POEN_SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA * 200];
+    float[] ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA * 200];
+    float[] ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA * 200];
+    float[] aktuelnaPozicijaXZvezdicaPoenSrce = new float[UKUPAN_BROJ_SRCA * 200];
+    float[] aktuelnaPozicijaYZvezdicaPoenSrce = new float[UKUPAN_BROJ_SRCA * 200];
+
+    float[] ZVEZDICA_POEN_SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA * 200];
+    float[] ZVEZDICA_POEN_SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA * 200];
+    float[] ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA * 200];
+    float[] ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA * 200];
+    float[] aktuelnaPozicijaXZvezdicaPoenSidro = new float[UKUPAN_BROJ_SIDRA * 200];
+    float[] aktuelnaPozicijaYZvezdicaPoenSidro = new float[UKUPAN_BROJ_SIDRA * 200];
 
     // Vremena animiranja za score
     float timeOfAnimationScore;
@@ -455,6 +540,9 @@ public partial class Level11 : MonoBehaviour {
 
     // Vreme koliko zumiranje traje
     float timeOfAnimationZoomIn;
+
+    // Trenutna vrednost zumiranja (MIN_ZUMIRANJE do MAX_ZUMIRANJE)
+    float vrednostZumiranja = MIN_ZUMIRANJE;
 
     // Flag zumiranja
     public bool zumiranjeUkljuceno;
@@ -935,6 +1023,22 @@ public partial class Level11 : MonoBehaviour {
 
     // Protekli interval vremena od prethodne ispuštene zvezdice skrivene pozadine
     float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
+
+    // Zvezdice koje pokazuju port do skrivene pozadine i njihovo stanje
+    GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
     #endregion
 
     #region KONST
@@ -1020,6 +1124,12 @@ public partial class Level11 : MonoBehaviour {
 
     // Vreme za animaciju prikaza zivotinja
     float timeOfAnimationPrikazZivotinja;  
+
+    // Pozicije, imena i nadjenost svih zivotinja
+    int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
     #endregion
 
     #region Prefabovi za Zivotinje
@@ -1039,11 +1149,16 @@ public partial class Level11 : MonoBehaviour {
     GameObject zivotinjeStrelicaPrevious;
     GameObject zivotinjeStrelicaNext;
     GameObject zivotinjeBack;
+    GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
     #endregion
 
     #region Dodatne slike
     // Slika u kojoj se ispisuje ime zivotinje u prikazu svih zivotinja
     public GameObject slikaZaIspisImenaZivotinja; 
+
+    // Tekstovi u kojima se ispisuju imena zivotinja jedne stranice
+    public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
     #endregion
 
     #region BRODOVI
@@ -1112,6 +1227,11 @@ public partial class Level11 : MonoBehaviour {
 
     // Vreme za animaciju prikaza brodova
     float timeOfAnimationPrikazBrodova;  
+
+    // Pozicije i imena svih brodova
+    int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+    int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+    string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
     #endregion
 
     #region Prefabovi za Brodove
@@ -1131,11 +1251,16 @@ public partial class Level11 : MonoBehaviour {
     GameObject brodoviStrelicaPrevious;
     GameObject brodoviStrelicaNext;
     GameObject brodoviBack;
+    GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+    GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
     #endregion
 
     #region Dodatne slike
     // Slika u kojoj se ispisuje ime broda u prikazu svih brodova
     public GameObject slikaZaIspisImenaBrodova;
+
+    // Tekstovi u kojima se ispisuju imena brodova jedne stranice
+    public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
     #endregion
 
 

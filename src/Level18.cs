@@ -139,6 +139,16 @@ public partial class Level18 : MonoBehaviour
 
     const int PODLOGA_ZA_PREDMETE_KOORDINATA_X = 0;
     const int PODLOGA_ZA_PREDMETE_KOORDINATA_Y = -483;
+
+    string[] imenaSvihPredmeta = new string[UKUPAN_BROJ_PREDMETA];
+    int[] brojPoenaPredmeta = new int[UKUPAN_BROJ_PREDMETA];
+    int[] gdeSeNalaziPredmet = new int[UKUPAN_BROJ_PREDMETA];
+    float[] PREDMET_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+    float[] PREDMET_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    float[] PREDMET_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+    float[] PREDMET_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaXPredmeta = new float[UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaYPredmeta = new float[UKUPAN_BROJ_PREDMETA];
     //2. PODLOGA ZA IMENA PREDMETA (1. KRAJ)
 
     //3. HINT (1. POCETAK)
@@ -221,6 +231,7 @@ public partial class Level18 : MonoBehaviour
     const float MAX_POMERAJ_JURENJA_HINTA = 1000.0f;
 
     float timeOfAnimationZoomIn;
+    float vrednostZumiranja = MIN_ZUMIRANJE;
     public bool zumiranjeUkljuceno;
     public bool zumiranjeUkljucenoSkrivenaLokacija;
     public bool zumiranjeUkljucenoSkriveneLokacije;
@@ -506,6 +517,21 @@ public partial class Level18 : MonoBehaviour
     const float DELTA_POZICIJA_Y_U_ODNOSU_NA_POENZVEZDICA_POEN = 20f;
     const float BRZINA_PADANA_ZVEZDICA_POEN = 10f;
 
+    float[] POEN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+    float[] POEN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    float[] POEN_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+    float[] POEN_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaXPoen = new float[UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaYPoen = new float[UKUPAN_BROJ_PREDMETA];
+    float[] vremeAnimiranjaPoena = new float[UKUPAN_BROJ_PREDMETA];
+
+    float[] ZVEZDICA_POEN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+    float[] ZVEZDICA_POEN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+    float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+    float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+    float[] aktuelnaPozicijaXZvezdicaPoen = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+    float[] aktuelnaPozicijaYZvezdicaPoen = new float[UKUPAN_BROJ_PREDMETA * MAX_BROJ_ZVEZDICA_PO_POENU];
+
     float timeOfAnimationScore;
     //11. SCORE (1. KRAJ)
 
@@ -575,6 +601,7 @@ public partial class Level18 : MonoBehaviour
     float pocetnaPozicijaYSkrivenePozadine;
 
     float KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+    float KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
 
     public bool skrivenaPozadinaAktivna;
 
@@ -613,6 +640,11 @@ public partial class Level18 : MonoBehaviour
     const float STANDARDNA_SIRINA_ZA_ISPIS_PREDMETA = 1f;
 
     const float UKUPNO_VREME_ANIMIRANJA_FADE_IN = 0.25f;
+
+    float[] TEXT_PREDMETA_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE];
+    float[] TEXT_PREDMETA_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE];
+    float[] TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X = new float[4];
+    float[] TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y = new float[4];
 
     //18. BROJ NADJENIH PREDMETA (1. KRAJ)
 
@@ -658,6 +690,29 @@ public partial class Level18 : MonoBehaviour
 
     public GameObject[] mustraSrce;
     public GameObject[] mustraSrceCelo;
+
+    int[] brojPoenaPredmetaSrce = new int[UKUPAN_BROJ_SRCA];
+    float[] SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+    float[] SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    float[] SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+    float[] SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaXSrca = new float[UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaYSrca = new float[UKUPAN_BROJ_SRCA];
+
+    float[] POEN_SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+    float[] POEN_SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    float[] POEN_SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+    float[] POEN_SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaXPoenSrce = new float[UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaYPoenSrce = new float[UKUPAN_BROJ_SRCA];
+    float[] vremeAnimiranjaPoenaSrce = new float[UKUPAN_BROJ_SRCA];
+
+    float[] ZVEZDICA_POEN_SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA * 200];
+    float[] ZVEZDICA_POEN_SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA * 200];
+    float[] ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA * 200];
+    float[] ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA * 200];
+    float[] aktuelnaPozicijaXZvezdicaPoenSrce = new float[UKUPAN_BROJ_SRCA * 200];
+    float[] aktuelnaPozicijaYZvezdicaPoenSrce = new float[UKUPAN_BROJ_SRCA * 200];
     //21. DOBIJANJE SRCA (1. KRAJ)
  
     //22. DOBIJANJE SIDRA (1. POCETAK)
@@ -672,6 +727,29 @@ public partial class Level18 : MonoBehaviour
     const int MAX_BROJ_ZVEZDICA_PO_POENU_SRCE_SIDRO = 100;
     const float MIN_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.3f;
     const float MAX_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.6f;
+
+    int[] brojPoenaPredmetaSidro = new int[UKUPAN_BROJ_SIDRA];
+    float[] SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaXSidra = new float[UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaYSidra = new float[UKUPAN_BROJ_SIDRA];
+
+    float[] POEN_SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] POEN_SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] POEN_SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] POEN_SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaXPoenSidro = new float[UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaYPoenSidro = new float[UKUPAN_BROJ_SIDRA];
+    float[] vremeAnimiranjaPoenaSidro = new float[UKUPAN_BROJ_SIDRA];
+
+    float[] ZVEZDICA_POEN_SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA * 200];
+    float[] ZVEZDICA_POEN_SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA * 200];
+    float[] ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA * 200];
+    float[] ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA * 200];
+    float[] aktuelnaPozicijaXZvezdicaPoenSidro = new float[UKUPAN_BROJ_SIDRA * 200];
+    float[] aktuelnaPozicijaYZvezdicaPoenSidro = new float[UKUPAN_BROJ_SIDRA * 200];
     //22. DOBIJANJE SIDRA (1. KRAJ)
 
     //23. DOBIJANJE ZIVOTINJA (1. POCETAK)
@@ -715,6 +793,8 @@ public partial class Level18 : MonoBehaviour
 
     //27. PRIKAZ SIDRA ZA BRODOVE (1. POCETAK)
     public GameObject[] mustraPrikazSidraZaBrodove;
+    float[] PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
     //27. PRIKAZ SIDRA ZA BRODOVE (1. KRAJ)
 
     //29. POMERANJE POENA SRCE SIDRO (1. POCETAK)
@@ -903,6 +983,21 @@ public partial class Level18 : MonoBehaviour
 
     float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
     bool ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine;
+
+    private GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
     //38. SKRIVENA POZADINA KOJA BLIKA KADA ZASLUZIS SCORE I FADE IN U OTKRIVANE AI KOJI FADING IN IMA I MANJE AI TESKO PRIMETNO UVECANJE (KADA SE AKTIVIRA NEKA PESMA) (1.POCETAK)
 
     //39. KADA DOBIJES UTOKU PESME SKRIVANJE/OTKRIVANJE SKRIVENA LOKACIJA (1. POCETAK)
@@ -994,6 +1089,11 @@ public partial class Level18 : MonoBehaviour
 
     float timeOfAnimationPrikazZivotinja;
 
+    int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+
     public GameObject mustraPodlogaZaPrikazZivotinja;
     public GameObject[] mustraZivotinjeStrelicaPrevious; 
     public GameObject[] mustraZivotinjeStrelicaNext; 
@@ -1005,8 +1105,11 @@ public partial class Level18 : MonoBehaviour
     GameObject zivotinjeStrelicaPrevious;
     GameObject zivotinjeStrelicaNext;
     GameObject zivotinjeBack;
+    GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
 
     public GameObject slikaZaIspisImenaZivotinja;
+    public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
     //41. PRIKAZ ZIVOTINJA (1. KRAJ)
 
     //42. LEVEL IZ CITAVE MAPE (1. POCETAK)
@@ -1073,6 +1176,10 @@ public partial class Level18 : MonoBehaviour
 
     float timeOfAnimationPrikazBrodova;
 
+    int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+    int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+    string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
+
     public GameObject mustraPodlogaZaPrikazBrodova;
     public GameObject[] mustraBrodoviStrelicaPrevious;
     public GameObject[] mustraBrodoviStrelicaNext;
@@ -1084,7 +1191,10 @@ public partial class Level18 : MonoBehaviour
     GameObject brodoviStrelicaPrevious;
     GameObject brodoviStrelicaNext;
     GameObject brodoviBack;
+    GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+    GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
 	  
     public GameObject slikaZaIspisImenaBrodova;
+    public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
     //43. PRIKAZ BRODOVA (1. KRAJ)
 }
