@@ -3,8 +3,8 @@ using UnityEngine;
 public partial class Level11 : MonoBehaviour
 {
     /// <summary>
-    /// Runs the level's own initialisation, then creates from the prefabs what the level's methods
-    /// use (album pictures are placed at the positions UzmiPozicijeZivotinja gives).
+    /// Runs the level's own initialisation, then creates from the prefabs what its methods use (the
+    /// album pictures go where UzmiPozicijeZivotinja puts them) and hides the album.
     /// </summary>
     void Start()
     {
@@ -20,14 +20,12 @@ public partial class Level11 : MonoBehaviour
         backToMainMenu = (GameObject)Instantiate(mustraBackToMainMenu[0], new Vector3(BACK_TO_MAIN_MENU_KOORDINATA_X, BACK_TO_MAIN_MENU_KOORDINATA_Y, 0), Quaternion.identity);
         albumZivotinja = (GameObject)Instantiate(mustraAlbumZivotinja[0], new Vector3(ALBUM_ZIVOTINJA_KOORDINATA_X, ALBUM_ZIVOTINJA_KOORDINATA_Y, 0), Quaternion.identity);
 
-        // zvezdice porta do skrivene pozadine se pale tek kada krene njihova animacija
         for (int i = 0; i < PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO; i++)
         {
-            ppZvezdiceZaPortDoSkrivenePozadine[i] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0), Quaternion.identity);
+            ppZvezdiceZaPortDoSkrivenePozadine[i] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(aktuelnaPozicijaXPortaDoSkrivenePozadine, aktuelnaPozicijaYPortaDoSkrivenePozadine, 0), Quaternion.identity);
             ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
         }
 
-        // album zivotinja, kao u Mapa.MapaUcitaj
         podlogaZaPrikazZivotinja = (GameObject)Instantiate(mustraPodlogaZaPrikazZivotinja, new Vector3(15, 0, 0), Quaternion.identity);
         zivotinjeStrelicaPrevious = (GameObject)Instantiate(mustraZivotinjeStrelicaPrevious[0], new Vector3(ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_X, ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_Y, 0), Quaternion.identity);
         zivotinjeStrelicaNext = (GameObject)Instantiate(mustraZivotinjeStrelicaNext[0], new Vector3(ZIVOTINJE_STRELICA_NEXT_POZICIJA_X, ZIVOTINJE_STRELICA_NEXT_POZICIJA_Y, 0), Quaternion.identity);
@@ -43,6 +41,7 @@ public partial class Level11 : MonoBehaviour
         }
         MapaDeaktivirajPrikazZivotinja();
 
+        // LokalizujPrikazTextScore rewrites only scores above 999, so the plain number is written first.
         textScore.text = System.Convert.ToString(currentPlayerBrojPoena);
         LokalizujPrikazTextScore(currentPlayerBrojPoena);
     }
@@ -51,8 +50,8 @@ public partial class Level11 : MonoBehaviour
     private int prikazZivotinjaPressedButtonDown = 0;
 
     /// <summary>
-    /// Sparkles at the port every frame; drives the animals album as GameManager drives the map's
-    /// (a click on albumZivotinja opens it; 1 previous, 2 next, 3 back).
+    /// Runs the sparkles, and drives the animals album as GameManager drives the map's (states 95200-95290):
+    /// a click on albumZivotinja opens it; inside, 1 is previous, 2 is next and 3 closes it.
     /// </summary>
     void Update()
     {
@@ -62,41 +61,28 @@ public partial class Level11 : MonoBehaviour
         switch (stanjePrikazaZivotinja)
         {
             case 0:
-                if (Input.GetMouseButtonUp(0))
+                for (int i = 0; i < hits.Length; i++)
                 {
-                    for (int i = 0; i < hits.Length; i++)
+                    if (Input.GetMouseButtonUp(0) && hits[i].collider.gameObject == albumZivotinja)
                     {
-                        if (hits[i].collider.gameObject == albumZivotinja)
-                        {
-                            MapaSetTimeOfAnimationPrikazZivotinjaToZero();
-                            MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
-                            MapaZatamniPrikazZivotinja();
-                            stanjePrikazaZivotinja = 1;
-                        }
+                        MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+                        MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
+                        MapaZatamniPrikazZivotinja();
+                        stanjePrikazaZivotinja = 1;
                     }
                 }
                 break;
-
             case 1:
                 if (PrikazZivotinjaAnimirajFadeInElemenata())
                 {
                     stanjePrikazaZivotinja = 2;
                 }
                 break;
-
             case 2:
                 bool misJeIznadDugmeta = false;
-                int dugmeIspodMisa = 0;
-                for (int i = 0; i < hits.Length; i++)
+                for (int i = 0; i < hits.Length && !misJeIznadDugmeta; i++)
                 {
-                    if (!misJeIznadDugmeta)
-                    {
-                        misJeIznadDugmeta = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
-                    }
-                    if (dugmeIspodMisa <= 0)
-                    {
-                        dugmeIspodMisa = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
-                    }
+                    misJeIznadDugmeta = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
                 }
                 if (!misJeIznadDugmeta)
                 {
@@ -105,27 +91,39 @@ public partial class Level11 : MonoBehaviour
 
                 if (Input.GetMouseButtonDown(0))
                 {
-                    prikazZivotinjaPressedButtonDown = dugmeIspodMisa;
-                }
-                if (Input.GetMouseButtonUp(0) && dugmeIspodMisa == prikazZivotinjaPressedButtonDown)
-                {
-                    switch (dugmeIspodMisa)
+                    prikazZivotinjaPressedButtonDown = 0;
+                    for (int i = 0; i < hits.Length && prikazZivotinjaPressedButtonDown <= 0; i++)
                     {
-                        case 1:
-                            PrikazZivotinjaPrevious();
-                            break;
-                        case 2:
-                            PrikazZivotinjaNext();
-                            break;
-                        case 3:
-                            PrikazZivotinjaMouseNotOver();
-                            MapaSetTimeOfAnimationPrikazZivotinjaToZero();
-                            stanjePrikazaZivotinja = 3;
-                            break;
+                        prikazZivotinjaPressedButtonDown = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
                     }
                 }
+                int pritisnutoDugme = 0;
+                if (Input.GetMouseButtonUp(0))
+                {
+                    for (int i = 0; i < hits.Length && pritisnutoDugme <= 0; i++)
+                    {
+                        pritisnutoDugme = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
+                    }
+                    if (pritisnutoDugme != prikazZivotinjaPressedButtonDown)
+                    {
+                        pritisnutoDugme = 0;
+                    }
+                }
+                switch (pritisnutoDugme)
+                {
+                    case 1:
+                        PrikazZivotinjaPrevious();
+                        break;
+                    case 2:
+                        PrikazZivotinjaNext();
+                        break;
+                    case 3:
+                        PrikazZivotinjaMouseNotOver();
+                        MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+                        stanjePrikazaZivotinja = 3;
+                        break;
+                }
                 break;
-
             case 3:
                 if (PrikazZivotinjaAnimirajFadeOutElemenata())
                 {
@@ -319,16 +317,11 @@ public partial class Level11 : MonoBehaviour
     }
 
     /// <summary>
-    /// True while the level still has items to find (brojNadjenihPredmetaUOvomLevelu below
-    /// UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE) and one of its items lies in the hidden background
-    /// (gdeSeNalaziPredmet 1, set by PreuzmiPocetnePozicijePredmeta).
+    /// Whether the hidden background still holds an item: some item's place (gdeSeNalaziPredmet) is 1,
+    /// the hidden background.
     /// </summary>
     public bool PostojiSkriveniPredmetUSkrivenojPozadini()
     {
-        if (brojNadjenihPredmetaUOvomLevelu >= UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE)
-        {
-            return false;
-        }
         for (int i = 0; i < UKUPAN_BROJ_PREDMETA; i++)
         {
             if (gdeSeNalaziPredmet[i] == 1)

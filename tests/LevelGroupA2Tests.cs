@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -49,23 +50,19 @@ public class LevelGroupA2Tests
     [Theory]
     [InlineData(18)]
     [InlineData(26)]
-    public void HiddenItemCheckFollowsItemsLeftAndWhereTheyLie(int scene)
+    public void NoHiddenItemMeansNoCheckAndNoSparkles(int scene)
     {
         UnityPlayer p = Pokreni(scene);
         MonoBehaviour level = Level(scene);
         Func<bool> postoji = () => (bool)level.GetType().GetMethod("PostojiSkriveniPredmetUSkrivenojPozadini").Invoke(level, null);
         Assert.True(postoji());
 
-        var nadjeno = level.GetType().GetField("brojNadjenihPredmetaUOvomLevelu", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-        nadjeno.SetValue(level, 15);
+        // no item placed in the hidden background (gdeSeNalaziPredmet 1)
+        int[] gde = (int[])level.GetType().GetField("gdeSeNalaziPredmet", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(level);
+        Array.Clear(gde);
         Assert.False(postoji());
         p.Command("frames 620");
         Assert.Equal(0, AktivneZvezdice());
-
-        nadjeno.SetValue(level, 0);
-        int[] gde = (int[])level.GetType().GetField("gdeSeNalaziPredmet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(level);
-        Array.Clear(gde);
-        Assert.False(postoji());
     }
 
     [Theory]
