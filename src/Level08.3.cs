@@ -5,6 +5,40 @@ using UnityEngine.UI;
 public partial class Level08 : MonoBehaviour
 {
     /// <summary>
+    /// Creates from the prefabs what the level's methods use, then runs its own initialisation.
+    /// </summary>
+    void Start()
+    {
+        for (int i = 0; i < PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO; i++)
+        {
+            ppZvezdiceZaPortDoSkrivenePozadine[i] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(POZADINA_KOORDINATA_X, POZADINA_KOORDINATA_Y, 0), Quaternion.identity);
+            ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
+        }
+
+        InicijalizujPodatkePomocneKamere();
+        PreuzmiPocetnePozicijePredmeta();
+        UzmiPozicijeZivotinja();
+        UzmiImenaZivotinja();
+        LokalizujPrikazTextScore(currentPlayerBrojPoena);
+    }
+
+    void Update()
+    {
+        AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
+    }
+
+    /// <summary>
+    /// True while the hidden background still holds an item (gdeSeNalaziPredmet 1).
+    /// </summary>
+    bool PostojiSkriveniPredmetUSkrivenojPozadini()
+    {
+        for (int i = 0; i < UKUPAN_BROJ_PREDMETA; i++)
+            if (gdeSeNalaziPredmet[i] == 1)
+                return true;
+        return false;
+    }
+
+    /// <summary>
     /// Runs once per frame. Every 20 seconds it starts a burst of ten stars around the entrance to
     /// the hidden background. Each star fades in, drifts and fades out over 1.5 seconds.
     /// </summary>

@@ -128,6 +128,7 @@ public partial class Level14 : MonoBehaviour
 	/// run time.
 	/// </summary>
 	private float KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+	private float KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
 
 	public bool skrivenaPozadinaAktivna;
 
@@ -180,6 +181,39 @@ public partial class Level14 : MonoBehaviour
 	private const float SIRINA_ZA_ISPIS_IMENA_PREDMETA = 420.0f; 
 	private const float PROSECNA_SIRINA_SLOVA = 22.0f;
 	private const float STANDARDNA_SIRINA_ZA_ISPIS_PREDMETA = 1.0f;
+
+	//podaci o svim predmetima, srcima i sidrima (puni ih PreuzmiPocetnePozicijePredmeta)
+	private string[] imenaSvihPredmeta = new string[UKUPAN_BROJ_PREDMETA];
+	private int[] brojPoenaPredmeta = new int[UKUPAN_BROJ_PREDMETA];
+	//0 glavna slika, 1 skrivena pozadina
+	private int[] gdeSeNalaziPredmet = new int[UKUPAN_BROJ_PREDMETA];
+	private float[] PREDMET_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] PREDMET_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] PREDMET_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] PREDMET_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] aktuelnaPozicijaXPredmeta = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] aktuelnaPozicijaYPredmeta = new float[UKUPAN_BROJ_PREDMETA];
+	private int[] brojPoenaPredmetaSrce = new int[UKUPAN_BROJ_SRCA];
+	private float[] SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+	private float[] SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+	private float[] SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+	private float[] SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+	private float[] aktuelnaPozicijaXSrca = new float[UKUPAN_BROJ_SRCA];
+	private float[] aktuelnaPozicijaYSrca = new float[UKUPAN_BROJ_SRCA];
+	private int[] brojPoenaPredmetaSidro = new int[UKUPAN_BROJ_SIDRA];
+	private float[] SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+	private float[] SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+	private float[] SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+	private float[] SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+	private float[] aktuelnaPozicijaXSidra = new float[UKUPAN_BROJ_SIDRA];
+	private float[] aktuelnaPozicijaYSidra = new float[UKUPAN_BROJ_SIDRA];
+	private float[] PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+	private float[] PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+	private float[] TEXT_PREDMETA_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE];
+	private float[] TEXT_PREDMETA_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE];
+	//predmeti, srca, sidra i brodovi
+	private float[] TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X = new float[4];
+	private float[] TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y = new float[4];
 	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN = 0.25f;
 	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA = 0.25f;
 	private const float TOTAL_TIME_OF_ANIMATION = 0.25f;
@@ -253,6 +287,47 @@ public partial class Level14 : MonoBehaviour
 	private const float MIN_SCALE_ZVEZDICA_POEN = 0.3f;
 	private const float MAX_SCALE_ZVEZDICA_POEN = 0.6f;
 
+	//pocetne i uvecane pozicije poena i njihovih zvezdica, vremena letenja poena
+	private float[] POEN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] POEN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] POEN_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] POEN_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] aktuelnaPozicijaXPoen = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] aktuelnaPozicijaYPoen = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] vremeAnimiranjaPoena = new float[UKUPAN_BROJ_PREDMETA];
+	private float[] POEN_SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+	private float[] POEN_SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+	private float[] POEN_SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+	private float[] POEN_SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+	private float[] aktuelnaPozicijaXPoenSrce = new float[UKUPAN_BROJ_SRCA];
+	private float[] aktuelnaPozicijaYPoenSrce = new float[UKUPAN_BROJ_SRCA];
+	private float[] vremeAnimiranjaPoenaSrce = new float[UKUPAN_BROJ_SRCA];
+	private float[] POEN_SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+	private float[] POEN_SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+	private float[] POEN_SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+	private float[] POEN_SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+	private float[] aktuelnaPozicijaXPoenSidro = new float[UKUPAN_BROJ_SIDRA];
+	private float[] aktuelnaPozicijaYPoenSidro = new float[UKUPAN_BROJ_SIDRA];
+	private float[] vremeAnimiranjaPoenaSidro = new float[UKUPAN_BROJ_SIDRA];
+	private float[] ZVEZDICA_POEN_KOORDINATA_X = new float[MAX_BROJ_ZVEZDICA_PO_POENU * UKUPAN_BROJ_PREDMETA];
+	private float[] ZVEZDICA_POEN_KOORDINATA_Y = new float[MAX_BROJ_ZVEZDICA_PO_POENU * UKUPAN_BROJ_PREDMETA];
+	private float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_X = new float[MAX_BROJ_ZVEZDICA_PO_POENU * UKUPAN_BROJ_PREDMETA];
+	private float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_Y = new float[MAX_BROJ_ZVEZDICA_PO_POENU * UKUPAN_BROJ_PREDMETA];
+	private float[] aktuelnaPozicijaXZvezdicaPoen = new float[MAX_BROJ_ZVEZDICA_PO_POENU * UKUPAN_BROJ_PREDMETA];
+	private float[] aktuelnaPozicijaYZvezdicaPoen = new float[MAX_BROJ_ZVEZDICA_PO_POENU * UKUPAN_BROJ_PREDMETA];
+	private float[] ZVEZDICA_POEN_SRCE_KOORDINATA_X = new float[200 * UKUPAN_BROJ_SRCA];
+	private float[] ZVEZDICA_POEN_SRCE_KOORDINATA_Y = new float[200 * UKUPAN_BROJ_SRCA];
+	private float[] ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X = new float[200 * UKUPAN_BROJ_SRCA];
+	private float[] ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y = new float[200 * UKUPAN_BROJ_SRCA];
+	private float[] aktuelnaPozicijaXZvezdicaPoenSrce = new float[200 * UKUPAN_BROJ_SRCA];
+	private float[] aktuelnaPozicijaYZvezdicaPoenSrce = new float[200 * UKUPAN_BROJ_SRCA];
+	private float[] ZVEZDICA_POEN_SIDRO_KOORDINATA_X = new float[200 * UKUPAN_BROJ_SIDRA];
+	private float[] ZVEZDICA_POEN_SIDRO_KOORDINATA_Y = new float[200 * UKUPAN_BROJ_SIDRA];
+	private float[] ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X = new float[200 * UKUPAN_BROJ_SIDRA];
+	private float[] ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y = new float[200 * UKUPAN_BROJ_SIDRA];
+	private float[] aktuelnaPozicijaXZvezdicaPoenSidro = new float[200 * UKUPAN_BROJ_SIDRA];
+	private float[] aktuelnaPozicijaYZvezdicaPoenSidro = new float[200 * UKUPAN_BROJ_SIDRA];
+
 	public bool animiranjePoena;
 	public bool animiranjeScore;
 	public bool animiranjeZvezdicaPoen;
@@ -315,6 +390,7 @@ public partial class Level14 : MonoBehaviour
 	/// </summary>
 	private const float MIN_ZUMIRANJE = 1.0f;
 	private const float MAX_ZUMIRANJE = 2.0f;
+	private float vrednostZumiranja = MIN_ZUMIRANJE;
 	/// <summary>
 	/// While zoomed, the view follows the hint until the target is within 150 units of a screen
 	/// edge on each axis. One follow move is at most 1000 units.
@@ -749,6 +825,22 @@ public partial class Level14 : MonoBehaviour
 	private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
 	private const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
 
+	//zvezdice oko porta do skrivene pozadine
+	private GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
 	/// <summary>
 	/// Counts toward PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU (20 s) from the start of the
 	/// previous showing.
@@ -789,6 +881,9 @@ public partial class Level14 : MonoBehaviour
 	private const int UKUPAN_BROJ_SVIH_ZIVOTINJA = 180;
 	private const int BROJ_ZIVOTINJA_PO_STRANICI = 18;
 	private const int BROJ_LISTOVA_ZIVOTINJA = 10;
+	private string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
 	private const int POMERAJ_IMENA_ZIVOTINJE_X = 0;
 	private const int POMERAJ_IMENA_ZIVOTINJE_Y = -140;
 	private const float UVECANJE_ZIVOTINJE = 1.0f;

@@ -161,6 +161,7 @@ public partial class Level16 : MonoBehaviour
     
     // Krajnje koordinate ispuštanja skrivene pozadine
     float KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE; // Y koordinata je ne menja se!
+    float KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
     
 
     // Vreme dok se aktivira skrivena pozadina
@@ -205,6 +206,39 @@ public partial class Level16 : MonoBehaviour
     const float SIRINA_ZA_ISPIS_IMENA_PREDMETA = 420f;
     const float PROSECNA_SIRINA_SLOVA = 22.0f;
     const float STANDARDNA_SIRINA_ZA_ISPIS_PREDMETA = 1.0f;
+
+    //podaci o svim predmetima, srcima i sidrima (puni ih PreuzmiPocetnePozicijePredmeta)
+    string[] imenaSvihPredmeta = new string[UKUPAN_BROJ_PREDMETA];
+    int[] brojPoenaPredmeta = new int[UKUPAN_BROJ_PREDMETA];
+    //0 glavna slika, 1 skrivena pozadina
+    int[] gdeSeNalaziPredmet = new int[UKUPAN_BROJ_PREDMETA];
+    float[] PREDMET_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+    float[] PREDMET_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    float[] PREDMET_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+    float[] PREDMET_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaXPredmeta = new float[UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaYPredmeta = new float[UKUPAN_BROJ_PREDMETA];
+    int[] brojPoenaPredmetaSrce = new int[UKUPAN_BROJ_SRCA];
+    float[] SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+    float[] SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    float[] SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+    float[] SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaXSrca = new float[UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaYSrca = new float[UKUPAN_BROJ_SRCA];
+    int[] brojPoenaPredmetaSidro = new int[UKUPAN_BROJ_SIDRA];
+    float[] SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaXSidra = new float[UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaYSidra = new float[UKUPAN_BROJ_SIDRA];
+    float[] PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] TEXT_PREDMETA_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE];
+    float[] TEXT_PREDMETA_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE];
+    //predmeti, srca, sidra i brodovi
+    float[] TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X = new float[4];
+    float[] TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y = new float[4];
     /// <summary>
     /// Most panel fades and transitions last 0.25 s. The fade-in of the table with the caption
     /// lasts 0.3 s.
@@ -281,6 +315,47 @@ public partial class Level16 : MonoBehaviour
     const int MAX_BROJ_ZVEZDICA_PO_POENU = 100;
     const float MIN_SCALE_ZVEZDICA_POEN = 0.3f;
     const float MAX_SCALE_ZVEZDICA_POEN = 0.6f;
+
+    //pocetne i uvecane pozicije poena i njihovih zvezdica, vremena letenja poena
+    float[] POEN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+    float[] POEN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    float[] POEN_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_PREDMETA];
+    float[] POEN_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaXPoen = new float[UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaYPoen = new float[UKUPAN_BROJ_PREDMETA];
+    float[] vremeAnimiranjaPoena = new float[UKUPAN_BROJ_PREDMETA];
+    float[] POEN_SRCE_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+    float[] POEN_SRCE_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    float[] POEN_SRCE_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SRCA];
+    float[] POEN_SRCE_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaXPoenSrce = new float[UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaYPoenSrce = new float[UKUPAN_BROJ_SRCA];
+    float[] vremeAnimiranjaPoenaSrce = new float[UKUPAN_BROJ_SRCA];
+    float[] POEN_SIDRO_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] POEN_SIDRO_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] POEN_SIDRO_UVECAN_KOORDINATA_X = new float[UKUPAN_BROJ_SIDRA];
+    float[] POEN_SIDRO_UVECAN_KOORDINATA_Y = new float[UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaXPoenSidro = new float[UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaYPoenSidro = new float[UKUPAN_BROJ_SIDRA];
+    float[] vremeAnimiranjaPoenaSidro = new float[UKUPAN_BROJ_SIDRA];
+    float[] ZVEZDICA_POEN_KOORDINATA_X = new float[MAX_BROJ_ZVEZDICA_PO_POENU * UKUPAN_BROJ_PREDMETA];
+    float[] ZVEZDICA_POEN_KOORDINATA_Y = new float[MAX_BROJ_ZVEZDICA_PO_POENU * UKUPAN_BROJ_PREDMETA];
+    float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_X = new float[MAX_BROJ_ZVEZDICA_PO_POENU * UKUPAN_BROJ_PREDMETA];
+    float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_Y = new float[MAX_BROJ_ZVEZDICA_PO_POENU * UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaXZvezdicaPoen = new float[MAX_BROJ_ZVEZDICA_PO_POENU * UKUPAN_BROJ_PREDMETA];
+    float[] aktuelnaPozicijaYZvezdicaPoen = new float[MAX_BROJ_ZVEZDICA_PO_POENU * UKUPAN_BROJ_PREDMETA];
+    float[] ZVEZDICA_POEN_SRCE_KOORDINATA_X = new float[200 * UKUPAN_BROJ_SRCA];
+    float[] ZVEZDICA_POEN_SRCE_KOORDINATA_Y = new float[200 * UKUPAN_BROJ_SRCA];
+    float[] ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X = new float[200 * UKUPAN_BROJ_SRCA];
+    float[] ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y = new float[200 * UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaXZvezdicaPoenSrce = new float[200 * UKUPAN_BROJ_SRCA];
+    float[] aktuelnaPozicijaYZvezdicaPoenSrce = new float[200 * UKUPAN_BROJ_SRCA];
+    float[] ZVEZDICA_POEN_SIDRO_KOORDINATA_X = new float[200 * UKUPAN_BROJ_SIDRA];
+    float[] ZVEZDICA_POEN_SIDRO_KOORDINATA_Y = new float[200 * UKUPAN_BROJ_SIDRA];
+    float[] ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X = new float[200 * UKUPAN_BROJ_SIDRA];
+    float[] ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y = new float[200 * UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaXZvezdicaPoenSidro = new float[200 * UKUPAN_BROJ_SIDRA];
+    float[] aktuelnaPozicijaYZvezdicaPoenSidro = new float[200 * UKUPAN_BROJ_SIDRA];
     public bool animiranjePoena;
     public bool animiranjeScore;
     public bool animiranjeZvezdicaPoen;
@@ -339,6 +414,7 @@ public partial class Level16 : MonoBehaviour
     /// </summary>
     const float MIN_ZUMIRANJE = 1.0f;
     const float MAX_ZUMIRANJE = 2.0f;
+    float vrednostZumiranja = MIN_ZUMIRANJE;
     /// <summary>
     /// When zoomed, the view follows the hint target if it is within 150 units of a screen edge,
     /// moving at most 1000 units.
@@ -761,6 +837,22 @@ public partial class Level16 : MonoBehaviour
     const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
     const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
 
+    //zvezdice oko porta do skrivene pozadine
+    GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
     float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
 
     /// <summary>
@@ -800,6 +892,9 @@ public partial class Level16 : MonoBehaviour
     /// </summary>
     const int BROJ_ZIVOTINJA_PO_STRANICI = 18;
     const int BROJ_LISTOVA_ZIVOTINJA = 10; //180/18
+    string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
 
     const int POMERAJ_IMENA_ZIVOTINJE_X = 0;
     const int POMERAJ_IMENA_ZIVOTINJE_Y = -140;
