@@ -145,7 +145,7 @@ public partial class Level09 : MonoBehaviour
 	
 	/// <summary>
 	/// The localized strings below start empty and are expected to be filled from localization
-	/// before use. Only the separator and the thousand suffix have built-in defaults.
+	/// before use. Only the two separators have built-in defaults.
 	/// </summary>
 	public string stringZaIspisYouGotAPicture = "";
 	public string stringZaLokalizacijuOff = "";
@@ -154,7 +154,7 @@ public partial class Level09 : MonoBehaviour
 	/// spaces on both sides.
 	/// </summary>
 	public string stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta = " - "; // nije iz lokalizacije ali ostavljam radi doslednosti.
-	public string stringZaLokalizacijuHiljada = " 1000";
+	public string stringZaLokalizacijuHiljada = ".";
 	public string stringTimeDveTacke = "";
 	public string stringRELAXED = "";
 	public string stringITEMS = "";
@@ -496,6 +496,8 @@ public partial class Level09 : MonoBehaviour
 	/// </summary>
 	private const float MIN_ZUMIRANJE = 1.0f;
 	private const float MAX_ZUMIRANJE = 2.0f;
+	// trenutno zumiranje, od MIN_ZUMIRANJE do MAX_ZUMIRANJE
+	private float vrednostZumiranja = MIN_ZUMIRANJE;
 
 	/// <summary>
 	/// When zoomed, the view pans to bring the hint target inside a 150-unit margin from the screen
@@ -1019,6 +1021,22 @@ public partial class Level09 : MonoBehaviour
    
    	float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
    	
+   	// po jedna vrednost za svaku od PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO zvezdica
+   	private GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+   	
    	/// <summary>
    	/// Animal names are fitted in a 330-wide slot at about 20 units per letter, which gives roughly
    	/// 16 characters.
@@ -1103,6 +1121,14 @@ public partial class Level09 : MonoBehaviour
 	private GameObject		zivotinjeStrelicaPrevious;
 	private GameObject		zivotinjeStrelicaNext;
 	private GameObject		zivotinjeBack;
+	
+	// svake zivotinje
+	private string[]		imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private bool[]			zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private int[]			pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private int[]			pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private GameObject[]	zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private GameObject[]	zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
  
    	// PODLOGA ZA PRIKAZ
 	public GameObject mustraPodlogaZaPrikazZivotinja;
@@ -1123,6 +1149,8 @@ public partial class Level09 : MonoBehaviour
 	public GameObject[] mustraZivotinjeAlbumSilueta;
  
    	public GameObject slikaZaIspisImenaZivotinja;
+   	// imena zivotinja na stranici
+   	public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
 	
    
 	/// <summary>
@@ -1187,6 +1215,13 @@ public partial class Level09 : MonoBehaviour
 	private GameObject		brodoviStrelicaNext;
 	private GameObject		brodoviBack;
 	
+	// svakog broda
+	private string[]		imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
+	private int[]			pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	private int[]			pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	private GameObject[]	brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+	private GameObject[]	brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+	
 	// PODLOGA ZA PRIKAZ
 	public GameObject mustraPodlogaZaPrikazBrodova;
 	
@@ -1206,6 +1241,8 @@ public partial class Level09 : MonoBehaviour
 	public GameObject[] mustraBrodoviAlbumSilueta;
 	
 	public GameObject slikaZaIspisImenaBrodova;
+	// imena brodova na stranici
+	public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
 	
 	// ///////////////////////////// SHRINKING PART 1 - CLASS ATTRIBUTES END //////////////////////////
 

@@ -3,6 +3,148 @@ using UnityEngine.UI;
 
 public partial class Level10 : MonoBehaviour {
 
+	/// <summary>
+	/// Creates from the prefabs what the level's methods use, then runs its own initialisation. The
+	/// album positions are taken first, because the album pictures are created at them.
+	/// </summary>
+	void Start(){
+		UzmiPozicijeZivotinja();
+		UzmiPozicijeBrodova();
+
+		zoomIn = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(ZOOM_IN_KOORDINATA_X, ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
+		zoomInSkrivenaLokacija = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_X, POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
+		backToMainMenu = (GameObject)Instantiate(mustraBackToMainMenu[0], new Vector3(BACK_TO_MAIN_MENU_KOORDINATA_X, BACK_TO_MAIN_MENU_KOORDINATA_Y, 0), Quaternion.identity);
+		albumZivotinja = (GameObject)Instantiate(mustraAlbumZivotinja[0], new Vector3(ALBUM_ZIVOTINJA_KOORDINATA_X, ALBUM_ZIVOTINJA_KOORDINATA_Y, 0), Quaternion.identity);
+
+		// The sparkles wait hidden until the first burst.
+		for(int i = 0; i < PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO; i++){
+			ppZvezdiceZaPortDoSkrivenePozadine[i] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(aktuelnaPozicijaXPortaDoSkrivenePozadine, aktuelnaPozicijaYPortaDoSkrivenePozadine, 0), Quaternion.identity);
+			ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
+		}
+
+		// The animals album as Mapa.MapaUcitaj lays it out: each animal and its silhouette at its
+		// slot, the name labels 140 under the slots of one page.
+		podlogaZaPrikazZivotinja = (GameObject)Instantiate(mustraPodlogaZaPrikazZivotinja, new Vector3(15, 0, 0), Quaternion.identity);
+		zivotinjeStrelicaPrevious = (GameObject)Instantiate(mustraZivotinjeStrelicaPrevious[0], new Vector3(ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_X, ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_Y, 0), Quaternion.identity);
+		zivotinjeStrelicaNext = (GameObject)Instantiate(mustraZivotinjeStrelicaNext[0], new Vector3(ZIVOTINJE_STRELICA_NEXT_POZICIJA_X, ZIVOTINJE_STRELICA_NEXT_POZICIJA_Y, 0), Quaternion.identity);
+		zivotinjeBack = (GameObject)Instantiate(mustraZivotinjeBack[0], new Vector3(ZIVOTINJE_BACK_POZICIJA_X, ZIVOTINJE_BACK_POZICIJA_Y, 0), Quaternion.identity);
+		for(int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++){
+			zivotinjeAlbum[i] = (GameObject)Instantiate(mustraZivotinjeAlbum[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0), Quaternion.identity);
+			zivotinjeAlbumSilueta[i] = (GameObject)Instantiate(mustraZivotinjeAlbumSilueta[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0), Quaternion.identity);
+		}
+		for(int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++){
+			ispisImenaZivotinja[i].transform.localPosition = new Vector3(pozicijaZivotinjeX[i] + POMERAJ_IMENA_ZIVOTINJE_X, pozicijaZivotinjeY[i] + POMERAJ_IMENA_ZIVOTINJE_Y, 0);
+		}
+
+		// The ships album is laid out the same way; nothing in this level opens it, so it stays hidden.
+		podlogaZaPrikazBrodova = (GameObject)Instantiate(mustraPodlogaZaPrikazBrodova, new Vector3(15, 0, 0), Quaternion.identity);
+		brodoviStrelicaPrevious = (GameObject)Instantiate(mustraBrodoviStrelicaPrevious[0], new Vector3(BRODOVI_STRELICA_PREVIOUS_POZICIJA_X, BRODOVI_STRELICA_PREVIOUS_POZICIJA_Y, 0), Quaternion.identity);
+		brodoviStrelicaNext = (GameObject)Instantiate(mustraBrodoviStrelicaNext[0], new Vector3(BRODOVI_STRELICA_NEXT_POZICIJA_X, BRODOVI_STRELICA_NEXT_POZICIJA_Y, 0), Quaternion.identity);
+		brodoviBack = (GameObject)Instantiate(mustraBrodoviBack[0], new Vector3(BRODOVI_BACK_POZICIJA_X, BRODOVI_BACK_POZICIJA_Y, 0), Quaternion.identity);
+		podlogaZaPrikazBrodova.SetActive(false);
+		brodoviStrelicaPrevious.SetActive(false);
+		brodoviStrelicaNext.SetActive(false);
+		brodoviBack.SetActive(false);
+		for(int i = 0; i < UKUPAN_BROJ_SVIH_BRODOVA; i++){
+			brodoviAlbum[i] = (GameObject)Instantiate(mustraBrodoviAlbum[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0), Quaternion.identity);
+			brodoviAlbumSilueta[i] = (GameObject)Instantiate(mustraBrodoviAlbumSilueta[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0), Quaternion.identity);
+			brodoviAlbum[i].SetActive(false);
+			brodoviAlbumSilueta[i].SetActive(false);
+		}
+
+		InicijalizujPodatkePomocneKamere();
+		UzmiImenaZivotinja();
+		UzmiImenaBrodova();
+		MapaDeaktivirajPrikazZivotinja();
+		LokalizujPrikazTextScore(currentPlayerBrojPoena);
+	}
+
+	int stanjePrikazaZivotinja = 0; // 0 zatvoren, 1 fade in, 2 otvoren, 3 fade out
+	int prikazZivotinjaPressedButtonDown = 0;
+
+	/// <summary>
+	/// Runs the sparkles every frame and drives the animals album as GameManager drives the map's
+	/// (states 95200 to 95290): a click on albumZivotinja opens it; inside, 1 is previous, 2 next
+	/// and 3 closes it, each counting only when pressed and released on the same button.
+	/// </summary>
+	void Update(){
+		AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
+
+		hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
+
+		switch(stanjePrikazaZivotinja){
+			case 0:
+				if(Input.GetMouseButtonUp(0)){
+					for(int i = 0; i < hits.Length; i++){
+						if(stanjePrikazaZivotinja == 0 && hits[i].collider.gameObject == albumZivotinja){
+							MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+							MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
+							MapaZatamniPrikazZivotinja();
+							stanjePrikazaZivotinja = 1;
+						}
+					}
+				}
+				break;
+
+			case 1:
+				if(PrikazZivotinjaAnimirajFadeInElemenata()){
+					stanjePrikazaZivotinja = 2;
+				}
+				break;
+
+			case 2:
+				bool misJeIznadDugmeta = false;
+				int dugmeIspodMisa = -10;
+				for(int i = 0; i < hits.Length; i++){
+					if(!misJeIznadDugmeta){
+						misJeIznadDugmeta = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
+					}
+					if(dugmeIspodMisa <= 0){
+						dugmeIspodMisa = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
+					}
+				}
+				if(!misJeIznadDugmeta){
+					PrikazZivotinjaMouseNotOver();
+				}
+
+				if(Input.GetMouseButtonDown(0)){
+					prikazZivotinjaPressedButtonDown = dugmeIspodMisa;
+				}
+				if(Input.GetMouseButtonUp(0) && dugmeIspodMisa == prikazZivotinjaPressedButtonDown){
+					switch(dugmeIspodMisa){
+						case 1:
+							PrikazZivotinjaPrevious();
+							break;
+						case 2:
+							PrikazZivotinjaNext();
+							break;
+						case 3:
+							PrikazZivotinjaMouseNotOver();
+							MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+							stanjePrikazaZivotinja = 3;
+							break;
+					}
+				}
+				break;
+
+			case 3:
+				if(PrikazZivotinjaAnimirajFadeOutElemenata()){
+					MapaDeaktivirajPrikazZivotinja();
+					stanjePrikazaZivotinja = 0;
+				}
+				break;
+		}
+	}
+
+	/// <summary>
+	/// Whether the hidden background still holds an item the player must find. The level keeps no
+	/// table of where each item is, only how many it has found, so one can be left there until all
+	/// UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE are found.
+	/// </summary>
+	public bool PostojiSkriveniPredmetUSkrivenojPozadini(){
+		return brojNadjenihPredmetaUOvomLevelu < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE;
+	}
+
 	// ANIMIRAJ ZVEZDICE SKRIVENE POZADINE POVREMENO BEZ OBZIRA GDE JE MIS
 	public void AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis(){
 		// One deltaTime is read per call and used for the trigger timer, the start delays and the

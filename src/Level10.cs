@@ -358,6 +358,8 @@ public partial class Level10 : MonoBehaviour
   /// The zoom factor is limited to the range 1 (no zoom) to 2.
   /// </summary>
   const float MAX_ZUMIRANJE = 2f;
+  // trenutno zumiranje, od MIN_ZUMIRANJE do MAX_ZUMIRANJE
+  float vrednostZumiranja = MIN_ZUMIRANJE;
   /// <summary>
   /// This is the margin, in units from the screen edge, used when the view follows the hint.
   /// </summary>
@@ -831,6 +833,21 @@ public partial class Level10 : MonoBehaviour
   const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
   const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
   float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
+  // po jedna vrednost za svaku od PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO zvezdica
+  GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+  float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
 
 
 
@@ -927,9 +944,18 @@ public partial class Level10 : MonoBehaviour
   GameObject zivotinjeStrelicaPrevious;
   GameObject zivotinjeStrelicaNext;
   GameObject zivotinjeBack;
+  // svake zivotinje
+  string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+  bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+  int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+  int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+  GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+  GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
 
 
   public GameObject slikaZaIspisImenaZivotinja;
+  // imena zivotinja na stranici
+  public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
 
 
 
@@ -1004,9 +1030,17 @@ public partial class Level10 : MonoBehaviour
   GameObject brodoviStrelicaPrevious;
   GameObject brodoviStrelicaNext;
   GameObject brodoviBack;
+  // svakog broda
+  string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
+  int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+  int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+  GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+  GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
 
 
   public GameObject slikaZaIspisImenaBrodova;
+  // imena brodova na stranici
+  public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
 
 
 

@@ -317,6 +317,8 @@ public partial class Level12 : MonoBehaviour
 	private const float UKUPNO_VREME_ANIMACIJE_ZOOM_IN = 0.5f;
 	private const float MIN_ZUMIRANJE = 1f;
 	private const float MAX_ZUMIRANJE = 2f;
+	// trenutno zumiranje, od MIN_ZUMIRANJE do MAX_ZUMIRANJE
+	private float vrednostZumiranja = MIN_ZUMIRANJE;
 	/// <summary>
 	/// The hint rushes toward the item. It stops 150 pixels short of the screen edge in each axis
 	/// and travels at most 1000 pixels.
@@ -695,6 +697,21 @@ public partial class Level12 : MonoBehaviour
 	private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
 	private const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
 	private float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
+	// po jedna vrednost za svaku od PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO zvezdica
+	private GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
 	/// <summary>
 	/// 1 is the full texture brightness after import and 0 is black. Brightness is kept within this
 	/// range.
@@ -773,7 +790,16 @@ public partial class Level12 : MonoBehaviour
 	private GameObject zivotinjeStrelicaPrevious;
 	private GameObject zivotinjeStrelicaNext;
 	private GameObject zivotinjeBack;
+	// svake zivotinje
+	private string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
 	public GameObject slikaZaIspisImenaZivotinja;
+	// imena zivotinja na stranici
+	public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
 
 	//Brodovi
 	private const float SIRINA_ZA_ISPIS_IMENA_BRODOVA = 400f; //Pikseli
@@ -845,5 +871,13 @@ public partial class Level12 : MonoBehaviour
 	private GameObject brodoviStrelicaPrevious;
 	private GameObject brodoviStrelicaNext;
 	private GameObject brodoviBack;
+	// svakog broda
+	private string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
+	private int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	private int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	private GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+	private GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
 	public GameObject slikaZaIspisImenaBrodova;
+	// imena brodova na stranici
+	public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
 }
