@@ -4,12 +4,15 @@ using UnityEngine.UI;
 public partial class Level10 : MonoBehaviour {
 
 	/// <summary>
-	/// Creates from the prefabs what the level's methods use, then runs its own initialisation. The
-	/// album positions are taken first, because the album pictures are created at them.
+	/// Runs the level's own initialisation, then creates from the prefabs what its methods use (the
+	/// album pictures go where UzmiPozicijeZivotinja puts them) and hides the album.
 	/// </summary>
 	void Start(){
+		InicijalizujPodatkePomocneKamere();
 		UzmiPozicijeZivotinja();
+		UzmiImenaZivotinja();
 		UzmiPozicijeBrodova();
+		UzmiImenaBrodova();
 
 		zoomIn = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(ZOOM_IN_KOORDINATA_X, ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
 		zoomInSkrivenaLokacija = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_X, POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
@@ -52,10 +55,10 @@ public partial class Level10 : MonoBehaviour {
 			brodoviAlbumSilueta[i].SetActive(false);
 		}
 
-		InicijalizujPodatkePomocneKamere();
-		UzmiImenaZivotinja();
-		UzmiImenaBrodova();
 		MapaDeaktivirajPrikazZivotinja();
+
+		// LokalizujPrikazTextScore rewrites only scores above 999, so the plain number is written first.
+		textScore.text = System.Convert.ToString(currentPlayerBrojPoena);
 		LokalizujPrikazTextScore(currentPlayerBrojPoena);
 	}
 
@@ -76,7 +79,7 @@ public partial class Level10 : MonoBehaviour {
 			case 0:
 				if(Input.GetMouseButtonUp(0)){
 					for(int i = 0; i < hits.Length; i++){
-						if(stanjePrikazaZivotinja == 0 && hits[i].collider.gameObject == albumZivotinja){
+						if(hits[i].collider.gameObject == albumZivotinja){
 							MapaSetTimeOfAnimationPrikazZivotinjaToZero();
 							MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
 							MapaZatamniPrikazZivotinja();

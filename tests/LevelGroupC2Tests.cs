@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -10,14 +9,9 @@ using Xunit;
 public class LevelGroupC2Tests
 {
     /// <summary>A fresh launch whose Player1.text is a new player's file with the given digits.</summary>
-    static UnityPlayer Launch(params (int offset, char digit)[] digits)
+    static UnityPlayer Launch(params (int offset, string digits)[] values)
     {
-        string dir = Path.Combine(Path.GetTempPath(), "game-tests", Path.GetRandomFileName());
-        char[] data = new string('0', 8000).ToCharArray();
-        foreach ((int offset, char digit) in digits) { data[offset] = digit; }
-        Directory.CreateDirectory(dir);
-        File.WriteAllText(Path.Combine(dir, "Player1.text"), new string(data));
-        return new UnityPlayer(dir);
+        return new UnityPlayer(MapaTests.PlayerFile(MapaTests.NewDir(), values));
     }
 
     static GameObject Obj(string name) => SceneManager.objects.First(go => go.name == name);
@@ -28,13 +22,14 @@ public class LevelGroupC2Tests
     [InlineData(16)]
     [InlineData(17)]
     [InlineData(19)]
-    public void Album_shows_found_animals_and_closes(int scene)
+    public void Level_starts_and_its_album_shows_found_animals_and_closes(int scene)
     {
-        UnityPlayer p = Launch((202, '2'), (208, '3')); // group 0: two of three found, group 1: all three
+        UnityPlayer p = Launch((202, "2"), (208, "3")); // group 0: two of three found, group 1: all three
         p.LoadScene(scene);
         p.Command("frames 300");
         Assert.True(Shown("mustraAlbumZivotinja[0](Clone)"));
         Assert.False(Shown("mustraZivotinjeAlbum[0](Clone)"));
+        Assert.Equal("0", Obj("textScore").GetComponent<Text>().text);
 
         p.Command("click mustraAlbumZivotinja");
         p.Command("frames 10");
