@@ -3,48 +3,8 @@ using UnityEngine;
 using System.IO;
 using UnityEngine.UI;
 
-public class Level05 : MonoBehaviour
+public partial class Level05 : MonoBehaviour
 {
-	#region IN GAME DATA
-	public static string docpath;
-	#endregion
-
-	private const int UKUPAN_BROJ_NIVOA = 120;
-	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE = 15;
-	private const float PROSECNA_SIRINA_SLOVA = 22f;
-
-	//GLAVNI EKRAN
-	GameObject zoomIn;
-	GameObject zoomInSkrivenaLokacija;
-	GameObject backToMainMenu;
-
-	private const float SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE = 330f;
-	private const int UKUPAN_BROJ_SVIH_ZIVOTINJA = 180;
-	private const int BROJ_ZIVOTINJA_PO_STRANICI = 18;
-
-	//PRIKAZ ALBUMA SCOORE ZIVOTINJA
-	int aktivnaStranicaZivotinje = 0;
-	float timeOfAnimationPrikazZivotinja;
-	public GameObject[] mustraZivotinjeStrelicaPrevious;
-	public GameObject[] mustraZivotinjeStrelicaNext;
-	public GameObject[] mustraZivotinjeBack;
-	GameObject podlogaZaPrikazZivotinja;
-	GameObject zivotinjeStrelicaPrevious;
-	GameObject zivotinjeStrelicaNext;
-	GameObject zivotinjeBack;
-	public GameObject slikaZaIspisImenaZivotinja;
-
-	//PRIKAZ ALBUMA SCOORE BRODOVI
-	float timeOfAnimationPrikazBrodova;
-	public GameObject[] mustraBrodoviStrelicaPrevious;
-	public GameObject[] mustraBrodoviStrelicaNext;
-	public GameObject[] mustraBrodoviBack;
-	GameObject podlogaZaPrikazBrodova;
-	GameObject brodoviStrelicaPrevious;
-	GameObject brodoviStrelicaNext;
-	GameObject brodoviBack;
-	public GameObject slikaZaIspisImenaBrodova;
-
 	int activePlayerIndex;
 
 	//NIZOVI ZA ZIVOTINJE
@@ -61,8 +21,6 @@ public class Level05 : MonoBehaviour
 	GameObject[] brodoviAlbum = new GameObject[60];
 	GameObject[] brodoviAlbumSilueta = new GameObject[60];
 	public Text[] ispisImenaBrodova = new Text[12];
-
-	public Image[] images;
 
 	//FUNKCIJE ZA MAPU
 	#region ALBUM FOR ANIMALS

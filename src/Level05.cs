@@ -423,6 +423,7 @@ public partial class Level05 : MonoBehaviour
     private const float MAX_POMERAJ_JURENJA_HINTA = 1000.0f;
 
     private float timeOfAnimationZoomIn;
+    private float vrednostZumiranja = MIN_ZUMIRANJE;//Trenutno uvecanje pozadine, od MIN_ZUMIRANJE do MAX_ZUMIRANJE
     /// <summary>
     /// There are separate zoom flags for the main scene and the hidden location, because each has
     /// its own camera and its own zoom button.
@@ -940,6 +941,23 @@ public partial class Level05 : MonoBehaviour
 
         private float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine = 0f;
 
+    //ZVEZDICE IZ PPa (instancirane iz mustraZvezdiceZaPortDoSkrivenePozadine), PO JEDAN ELEMENT ZA SVAKU ISPUSTENU ZVEZDICU
+        private GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        private bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        private float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        private float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        private float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        private float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        private float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        private float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        private float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        private float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
+        private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+        private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
     //=======================================================================================
     //=======================================================================================
     //==========================================DODATO 28.04.2015 - OSVETLJENJE PORTA DO SKRIVENE POZADINE KADA NE KLIKNES LEPO NA NJEGA
@@ -1049,11 +1067,14 @@ public partial class Level05 : MonoBehaviour
     private const int POZ_X_Z17 = +690;
     private const int POZ_Y_Z17 = -260;
 
+    private int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];//Pozicija svake zivotinje u albumu, po X osi
+    private int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];//Pozicija svake zivotinje u albumu, po Y osi
+
     /// <summary>
-    /// Page numbers start at 1, so the first animal on page p has index (p - 1) * 18. For example,
-    /// page 2 starts at 18.
+    /// Page numbers start at 0, so the first animal on page p has index p * 18. For example,
+    /// page 1 starts at 18.
     /// </summary>
-    private int aktivnaStranicaZivotinje = 1;//Predstavlja broj otvorene strane
+    private int aktivnaStranicaZivotinje = 0;//Predstavlja broj otvorene strane
 
     //ANIMACIJE
     private float timeOfAnimationPrikazZivotinja = 0.0f;//Predstavlja vreme animacije prikaza zivotinja

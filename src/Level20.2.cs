@@ -5,6 +5,144 @@ using Random = UnityEngine.Random;
 
 public partial class Level20 : MonoBehaviour
 {
+    /// <summary>
+    /// Creates from the prefabs what the level's methods use, then runs its own initialisation.
+    /// The positions are taken first, because the album pictures are created at them.
+    /// </summary>
+    void Start()
+    {
+        InicijalizujPodatkePomocneKamere();
+        UzmiPozicijeZivotinja();
+        UzmiImenaZivotinja();
+        UzmiPozicijeBrodova();
+        UzmiImenaBrodova();
+
+        zoomIn = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(ZOOM_IN_KOORDINATA_X, ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
+        zoomInSkrivenaLokacija = (GameObject)Instantiate(mustraZoomIn[1], new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_X, POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
+        backToMainMenu = (GameObject)Instantiate(mustraBackToMainMenu[0], new Vector3(BACK_TO_MAIN_MENU_KOORDINATA_X, BACK_TO_MAIN_MENU_KOORDINATA_Y, 0), Quaternion.identity);
+        albumZivotinja = (GameObject)Instantiate(mustraAlbumZivotinja[0], new Vector3(ALBUM_ZIVOTINJA_KOORDINATA_X, ALBUM_ZIVOTINJA_KOORDINATA_Y, 0), Quaternion.identity);
+
+        // The stars wait hidden until a burst shows them.
+        for (int i = 0; i < PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO; i++)
+        {
+            ppZvezdiceZaPortDoSkrivenePozadine[i] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(aktuelnaPozicijaXPortaDoSkrivenePozadine, aktuelnaPozicijaYPortaDoSkrivenePozadine, 0), Quaternion.identity);
+            ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
+        }
+
+        podlogaZaPrikazZivotinja = (GameObject)Instantiate(mustraPodlogaZaPrikazZivotinja, new Vector3(15, 0, 0), Quaternion.identity);
+        zivotinjeStrelicaPrevious = (GameObject)Instantiate(mustraZivotinjeStrelicaPrevious[0], new Vector3(ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_X, ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_Y, 0), Quaternion.identity);
+        zivotinjeStrelicaNext = (GameObject)Instantiate(mustraZivotinjeStrelicaNext[0], new Vector3(ZIVOTINJE_STRELICA_NEXT_POZICIJA_X, ZIVOTINJE_STRELICA_NEXT_POZICIJA_Y, 0), Quaternion.identity);
+        zivotinjeBack = (GameObject)Instantiate(mustraZivotinjeBack[0], new Vector3(ZIVOTINJE_BACK_POZICIJA_X, ZIVOTINJE_BACK_POZICIJA_Y, 0), Quaternion.identity);
+
+        for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++)
+        {
+            zivotinjeAlbum[i] = (GameObject)Instantiate(mustraZivotinjeAlbum[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0), Quaternion.identity);
+            zivotinjeAlbumSilueta[i] = (GameObject)Instantiate(mustraZivotinjeAlbumSilueta[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0), Quaternion.identity);
+        }
+
+        for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
+        {
+            ispisImenaZivotinja[i].transform.localPosition = new Vector3(pozicijaZivotinjeX[i] + POMERAJ_IMENA_ZIVOTINJE_X, pozicijaZivotinjeY[i] + POMERAJ_IMENA_ZIVOTINJE_Y, 0);
+        }
+
+        // The ships album has no method that shows or hides it here, so its pieces are made hidden.
+        podlogaZaPrikazBrodova = (GameObject)Instantiate(mustraPodlogaZaPrikazBrodova, new Vector3(15, 0, 0), Quaternion.identity);
+        brodoviStrelicaPrevious = (GameObject)Instantiate(mustraBrodoviStrelicaPrevious[0], new Vector3(BRODOVI_STRELICA_PREVIOUS_POZICIJA_X, BRODOVI_STRELICA_PREVIOUS_POZICIJA_Y, 0), Quaternion.identity);
+        brodoviStrelicaNext = (GameObject)Instantiate(mustraBrodoviStrelicaNext[0], new Vector3(BRODOVI_STRELICA_NEXT_POZICIJA_X, BRODOVI_STRELICA_NEXT_POZICIJA_Y, 0), Quaternion.identity);
+        brodoviBack = (GameObject)Instantiate(mustraBrodoviBack[0], new Vector3(BRODOVI_BACK_POZICIJA_X, BRODOVI_BACK_POZICIJA_Y, 0), Quaternion.identity);
+        podlogaZaPrikazBrodova.SetActive(false);
+        brodoviStrelicaPrevious.SetActive(false);
+        brodoviStrelicaNext.SetActive(false);
+        brodoviBack.SetActive(false);
+
+        for (int i = 0; i < UKUPAN_BROJ_SVIH_BRODOVA; i++)
+        {
+            brodoviAlbum[i] = (GameObject)Instantiate(mustraBrodoviAlbum[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0), Quaternion.identity);
+            brodoviAlbumSilueta[i] = (GameObject)Instantiate(mustraBrodoviAlbumSilueta[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0), Quaternion.identity);
+            brodoviAlbum[i].SetActive(false);
+            brodoviAlbumSilueta[i].SetActive(false);
+        }
+
+        MapaDeaktivirajPrikazZivotinja();
+        LokalizujPrikazTextScore(brojPoenaKojiSePrikazujuUScore);
+    }
+
+    private int stanjePrikazaZivotinja = 0;//0 album zatvoren, 1 fade in, 2 album otvoren, 3 fade out
+    private int prikazZivotinjaPressedButtonDown = 0;
+
+    /// <summary>
+    /// Runs the stars every frame and drives the animals album as GameManager drives the map's:
+    /// a click on albumZivotinja opens it; inside, 1 is previous, 2 next and 3 closes it. A button
+    /// counts only when the mouse is pressed and released on it.
+    /// </summary>
+    void Update()
+    {
+        AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
+
+        hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
+
+        switch (stanjePrikazaZivotinja)
+        {
+            case 0:
+                for (int i = 0; i < hits.Length; i++)
+                {
+                    if (Input.GetMouseButtonUp(0) && hits[i].collider.gameObject == albumZivotinja)
+                    {
+                        MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+                        MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
+                        MapaZatamniPrikazZivotinja();
+                        stanjePrikazaZivotinja = 1;
+                    }
+                }
+                break;
+
+            case 1:
+                if (PrikazZivotinjaAnimirajFadeInElemenata())
+                    stanjePrikazaZivotinja = 2;
+                break;
+
+            case 2:
+                bool misJeIznadDugmeta = false;
+                int pritisnutoDugme = -10;
+                for (int i = 0; i < hits.Length; i++)
+                {
+                    if (!misJeIznadDugmeta)
+                        misJeIznadDugmeta = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
+                    if (pritisnutoDugme <= 0)
+                        pritisnutoDugme = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
+                }
+
+                if (!misJeIznadDugmeta)
+                    PrikazZivotinjaMouseNotOver();
+
+                if (Input.GetMouseButtonDown(0))
+                    prikazZivotinjaPressedButtonDown = pritisnutoDugme;
+
+                if (Input.GetMouseButtonUp(0) && pritisnutoDugme == prikazZivotinjaPressedButtonDown)
+                {
+                    if (pritisnutoDugme == 1)
+                        PrikazZivotinjaPrevious();
+                    if (pritisnutoDugme == 2)
+                        PrikazZivotinjaNext();
+                    if (pritisnutoDugme == 3)
+                    {
+                        PrikazZivotinjaMouseNotOver();
+                        MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+                        stanjePrikazaZivotinja = 3;
+                    }
+                }
+                break;
+
+            case 3:
+                if (PrikazZivotinjaAnimirajFadeOutElemenata())
+                {
+                    MapaDeaktivirajPrikazZivotinja();
+                    stanjePrikazaZivotinja = 0;
+                }
+                break;
+        }
+    }
+
     public void AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis()
     {
         float deltaTime = Time.deltaTime;
@@ -201,6 +339,15 @@ public partial class Level20 : MonoBehaviour
         for (int i = 0; i < 10; i++)
             if (ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i])
                 ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
+    }
+
+    /// <summary>
+    /// True while the hidden background is open to the player (its stars are shown) and not every
+    /// item the level asks for has been found, so one may still be waiting there.
+    /// </summary>
+    public bool PostojiSkriveniPredmetUSkrivenojPozadini()
+    {
+        return skrivenaPozadinaAktivna && brojNadjenihPredmetaUOvomLevelu < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE;
     }
 
     // Ispisuje osvojene poene tokom nivoa

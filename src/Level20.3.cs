@@ -7,67 +7,9 @@ using System.IO;
 /// Collection screen controller that pages an 18-slot animal album over 180 animals, holds layout
 /// and names for a 60-slot island album, and fades both albums against the main-screen controls.
 /// </summary>
-public class Level20 : MonoBehaviour {
+public partial class Level20 : MonoBehaviour {
 	// v6.6 izmene
 
-	public static string docpath;
-	public Image[] images;
-
-	//--------------------------------------------------------------------------
-	// STATIC CONSTANS
-	//--------------------------------------------------------------------------
-	private const int UKUPAN_BROJ_NIVOA = 120;
-	/// <summary>
-	/// Divided by 3 in UzmiPozicijeBrodova, giving 5 blocks of 12 island positions, 60 in all.
-	/// </summary>
-	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE = 15;
-	/// <summary>
-	/// Assumed width of one character, used only to decide whether an animal name must be squeezed
-	/// to fit.
-	/// </summary>
-	private const float PROSECNA_SIRINA_SLOVA = 22f;
-
-	//--------------------------------------------------------------------------
-	// GAME INFRASTRUCTURE VARIABLES
-	//--------------------------------------------------------------------------
-	private GameObject zoomIn;
-	private GameObject zoomInSkrivenaLokacija;
-	private GameObject backToMainMenu;
-
-	//--------------------------------------------------------------------------
-	// SHOW ANIMALS
-	//--------------------------------------------------------------------------
-	private const float SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE = 330f;
-	/// <summary>
-	/// 180 animals over 18 per page gives 10 pages, numbered 0 to 9; the hard-coded 9 in the paging
-	/// code depends on this ratio.
-	/// </summary>
-	private const int UKUPAN_BROJ_SVIH_ZIVOTINJA = 180;
-	private const int BROJ_ZIVOTINJA_PO_STRANICI = 18;
-	private int aktivnaStranicaZivotinje;
-	private float timeOfAnimationPrikazZivotinja;
-	public GameObject[] mustraZivotinjeStrelicaPrevious;
-	public GameObject[] mustraZivotinjeStrelicaNext;
-	public GameObject[] mustraZivotinjeBack;
-	private GameObject podlogaZaPrikazZivotinja;
-	private GameObject zivotinjeStrelicaPrevious;
-	private GameObject zivotinjeStrelicaNext;
-	private GameObject zivotinjeBack;
-	public GameObject slikaZaIspisImenaZivotinja;  
-	
-	//--------------------------------------------------------------------------
-	// SHOW BOATS
-	//--------------------------------------------------------------------------
-	private float timeOfAnimationPrikazBrodova;
-	public GameObject[] mustraBrodoviStrelicaPrevious;
-	public GameObject[] mustraBrodoviStrelicaNext;
-	public GameObject[] mustraBrodoviBack;
-	private GameObject podlogaZaPrikazBrodova;
-	private GameObject brodoviStrelicaPrevious;
-	private GameObject brodoviStrelicaNext;
-	private GameObject brodoviBack;
-	public GameObject slikaZaIspisImenaBrodova;  // sprite koji prikazuje imena brodova
-	
 	//--------------------------------------------------------------------------
 	// LEVEL20 SCRIPT VARAIBLES
 	//--------------------------------------------------------------------------
@@ -76,21 +18,21 @@ public class Level20 : MonoBehaviour {
 	//--------------------------------------------------------------------------
 	// SHOW ANIMALS
 	//--------------------------------------------------------------------------
-	private string[] imenaZivotinja;
-	private bool[] zivotinjaJeNadjena;
-	private GameObject[] zivotinjeAlbum;
-	private GameObject[] zivotinjeAlbumSilueta;
-	public Text[] ispisImenaZivotinja;  // text mesh koji sadrzi imena zivotinja
+	private string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	private GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];  // text mesh koji sadrzi imena zivotinja
 	
 	//--------------------------------------------------------------------------
 	// SHOW BOATS
 	//--------------------------------------------------------------------------
-	private string[] imenaBrodova;
-	private int[] pozicijaBrodaX;
-	private int[] pozicijaBrodaY;
-	private GameObject[] brodoviAlbum;
-	private GameObject[] brodoviAlbumSilueta;
-	public Text[] ispisImenaBrodova;  // text mesh koji sadrzi imena brodova
+	private string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
+	private int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	private int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	private GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+	private GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+	public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];  // text mesh koji sadrzi imena brodova
 
 	//--------------------------------------------------------------------------
 	//
