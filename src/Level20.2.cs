@@ -18,7 +18,7 @@ public partial class Level20 : MonoBehaviour
         UzmiImenaBrodova();
 
         zoomIn = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(ZOOM_IN_KOORDINATA_X, ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
-        zoomInSkrivenaLokacija = (GameObject)Instantiate(mustraZoomIn[1], new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_X, POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
+        zoomInSkrivenaLokacija = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_X, POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
         backToMainMenu = (GameObject)Instantiate(mustraBackToMainMenu[0], new Vector3(BACK_TO_MAIN_MENU_KOORDINATA_X, BACK_TO_MAIN_MENU_KOORDINATA_Y, 0), Quaternion.identity);
         albumZivotinja = (GameObject)Instantiate(mustraAlbumZivotinja[0], new Vector3(ALBUM_ZIVOTINJA_KOORDINATA_X, ALBUM_ZIVOTINJA_KOORDINATA_Y, 0), Quaternion.identity);
 
@@ -64,7 +64,7 @@ public partial class Level20 : MonoBehaviour
         }
 
         MapaDeaktivirajPrikazZivotinja();
-        LokalizujPrikazTextScore(brojPoenaKojiSePrikazujuUScore);
+        LokalizujPrikazTextScore(currentPlayerBrojPoena);
     }
 
     private int stanjePrikazaZivotinja = 0;//0 album zatvoren, 1 fade in, 2 album otvoren, 3 fade out
@@ -342,12 +342,13 @@ public partial class Level20 : MonoBehaviour
     }
 
     /// <summary>
-    /// True while the hidden background is open to the player (its stars are shown) and not every
-    /// item the level asks for has been found, so one may still be waiting there.
+    /// Whether the hidden background still holds an item to find. No table here says where each item
+    /// lies, so it counts as holding one until all UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE items of the
+    /// level are found.
     /// </summary>
     public bool PostojiSkriveniPredmetUSkrivenojPozadini()
     {
-        return skrivenaPozadinaAktivna && brojNadjenihPredmetaUOvomLevelu < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE;
+        return brojNadjenihPredmetaUOvomLevelu < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE;
     }
 
     // Ispisuje osvojene poene tokom nivoa

@@ -88,15 +88,14 @@ public class LevelGroupD1Tests
 
     // The stars of the port to the hidden background burst after 20 s counted only while it holds an item to find.
     [Theory]
-    [InlineData(10, false, 0, false)]
-    [InlineData(10, true, 0, true)]
-    [InlineData(10, true, 15, false)]
-    [InlineData(28, true, 0, true)]
-    public void Stars_burst_only_while_the_hidden_background_holds_an_item(int scene, bool aktivna, int nadjeno, bool expected)
+    [InlineData(10, 0, true)]
+    [InlineData(10, 15, false)]
+    [InlineData(28, 0, true)]
+    [InlineData(28, 15, false)]
+    public void Stars_burst_only_while_the_hidden_background_holds_an_item(int scene, int nadjeno, bool expected)
     {
         UnityPlayer p = Launch(scene);
         MonoBehaviour level = Obj(scene == 10 ? "Level05" : "Level20").GetComponent<MonoBehaviour>();
-        level.GetType().GetField("skrivenaPozadinaAktivna").SetValue(level, aktivna);
         level.GetType().GetField("brojNadjenihPredmetaUOvomLevelu", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(level, nadjeno);
 
         Assert.Equal(expected, level.GetType().GetMethod("PostojiSkriveniPredmetUSkrivenojPozadini").Invoke(level, null));
