@@ -520,6 +520,11 @@ public partial class Level15 : MonoBehaviour
 
     float timeOfAnimationZoomIn = 0f;
 
+    /// <summary>
+    /// The current zoom, from MIN_ZUMIRANJE to MAX_ZUMIRANJE. The level starts unzoomed.
+    /// </summary>
+    float vrednostZumiranja = MIN_ZUMIRANJE;
+
     public bool zumiranjeUkljuceno = false;
 
     public bool zumiranjeUkljucenoSkrivenaLokacija = false;
@@ -1343,6 +1348,36 @@ public partial class Level15 : MonoBehaviour
     float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine = 0f;
 
 
+    /// <summary>
+    /// One entry per star of a burst, PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO in all. The stars are
+    /// created in Start and stay hidden until a burst shows them.
+    /// </summary>
+    GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
+    bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
+    float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
+    float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
+    float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
+    float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
+    /// <summary>
+    /// Each star's position unzoomed and at double zoom, kept in the 1 : 2 ratio.
+    /// </summary>
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+
+
     #endregion
 
 
@@ -1514,10 +1549,25 @@ const float MAX_OSVETLJENJE = 1f;
 
     GameObject zivotinjeBack;
 
+    /// <summary>
+    /// One entry per animal of the album, UKUPAN_BROJ_SVIH_ZIVOTINJA in all.
+    /// </summary>
+    int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+
+    string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+
+    bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+
+    GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+
 
 
 
     public GameObject slikaZaIspisImenaZivotinja;
+
+    public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
 
 
     #endregion
@@ -1655,10 +1705,23 @@ const float MAX_OSVETLJENJE = 1f;
 
     GameObject brodoviBack;
 
+    /// <summary>
+    /// One entry per ship of the album, UKUPAN_BROJ_SVIH_BRODOVA in all.
+    /// </summary>
+    int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+    int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+
+    string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
+
+    GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+    GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+
 
 
 
     public GameObject slikaZaIspisImenaBrodova;
+
+    public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
 
 
     #endregion
