@@ -717,6 +717,10 @@ public partial class Level17 : MonoBehaviour
     private const float MAX_POMERAJ_JURENJA_HINTA = 1000;
 
     private float timeOfAnimationZoomIn;
+    /// <summary>
+    /// The current zoom, from MIN_ZUMIRANJE to MAX_ZUMIRANJE. The level starts unzoomed.
+    /// </summary>
+    private float vrednostZumiranja = MIN_ZUMIRANJE;
 
     public bool zumiranjeUkljuceno;
     public bool zumiranjeUkljucenoSkrivenaLokacija;
@@ -926,6 +930,27 @@ public partial class Level17 : MonoBehaviour
     private const float PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU = 20.0f;
     private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
     private const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
+    /// <summary>
+    /// One entry per star of a burst. The stars are created in Start and stay hidden until a burst
+    /// shows them.
+    /// </summary>
+    private GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    /// <summary>
+    /// Each star's position unzoomed and at double zoom, kept in the 1 : 2 ratio.
+    /// </summary>
+    private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+    private float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
     #endregion
     #endregion
 
@@ -1086,7 +1111,18 @@ public partial class Level17 : MonoBehaviour
     private GameObject zivotinjeStrelicaNext;
     private GameObject zivotinjeBack;
 
+    /// <summary>
+    /// One entry per animal of the album, UKUPAN_BROJ_SVIH_ZIVOTINJA in all.
+    /// </summary>
+    private int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    private int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    private string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    private bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    private GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+    private GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+
     public GameObject slikaZaIspisImenaZivotinja;
+    public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
     #endregion
 
     #region ZA PRIKAZ BRODOVA
@@ -1188,7 +1224,17 @@ public partial class Level17 : MonoBehaviour
     private GameObject brodoviStrelicaNext;
     private GameObject brodoviBack;
 
+    /// <summary>
+    /// One entry per ship of the album, UKUPAN_BROJ_SVIH_BRODOVA in all.
+    /// </summary>
+    private int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+    private int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+    private string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
+    private GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+    private GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+
     public GameObject slikaZaIspisImenaBrodova;
+    public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
     #endregion
     #endregion
     #endregion

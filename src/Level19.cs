@@ -398,6 +398,10 @@ public partial class Level19 : MonoBehaviour {
 	const float MAX_UDALJENOST_OD_IVICE_Y_OSE_HINT_JURI_EKRAN = 150.0f;
 	const float MAX_POMERAJ_JURENJA_HINTA = 1000.0f; //p preporuceno da bude ov oovako zbog naginjanj
 	float timeOfAnimationZoomIn;
+	/// <summary>
+	/// The current zoom, from MIN_ZUMIRANJE to MAX_ZUMIRANJE. The level starts unzoomed.
+	/// </summary>
+	float vrednostZumiranja = MIN_ZUMIRANJE;
 	
 	public bool zumiranjeUkljuceno; //8.0
 	public bool zumiranjeUkljucenoSkrivenaLokacija;
@@ -880,6 +884,27 @@ public partial class Level19 : MonoBehaviour {
 	const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
 	const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
 	float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
+	/// <summary>
+	/// One entry per star of a burst. The stars are created in Start and stay hidden until a burst
+	/// shows them.
+	/// </summary>
+	GameObject[] ppZvezdiceZaPortDoSkrivenePozadine = new GameObject[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	bool[] ppAnimiranjeUTokuZvezdiceSkrivenePozadine = new bool[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] ppVremeAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] ppTrenutnaPozicijaXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] ppTrenutnaPozicijaYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] ppPomerajXZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] ppPomerajYZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] ppAlphaZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] ppScaleZvezdiceSkrivenePozadine = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	/// <summary>
+	/// Each star's position unzoomed and at double zoom, kept in the 1 : 2 ratio.
+	/// </summary>
+	float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
+	float[] PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = new float[PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO];
 
 	const float MAX_OSVETLJENJE = 1;
 	const float MIN_OSVETLJENJE = 0;
@@ -953,7 +978,18 @@ public partial class Level19 : MonoBehaviour {
 	private GameObject zivotinjeStrelicaNext;
 	private GameObject zivotinjeBack;
 
+	/// <summary>
+	/// One entry per animal of the album, UKUPAN_BROJ_SVIH_ZIVOTINJA in all.
+	/// </summary>
+	int[] pozicijaZivotinjeX = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	int[] pozicijaZivotinjeY = new int[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	string[] imenaZivotinja = new string[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	bool[] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	GameObject[] zivotinjeAlbum = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+	GameObject[] zivotinjeAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_ZIVOTINJA];
+
 	public GameObject slikaZaIspisImenaZivotinja; //LevelCompleted background
+	public Text[] ispisImenaZivotinja = new Text[BROJ_ZIVOTINJA_PO_STRANICI];
 
 
 
@@ -1015,5 +1051,15 @@ public partial class Level19 : MonoBehaviour {
 	private GameObject brodoviStrelicaNext;
 	private GameObject brodoviBack;
 
+	/// <summary>
+	/// One entry per ship of the album, UKUPAN_BROJ_SVIH_BRODOVA in all.
+	/// </summary>
+	int[] pozicijaBrodaX = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	int[] pozicijaBrodaY = new int[UKUPAN_BROJ_SVIH_BRODOVA];
+	string[] imenaBrodova = new string[UKUPAN_BROJ_SVIH_BRODOVA];
+	GameObject[] brodoviAlbum = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+	GameObject[] brodoviAlbumSilueta = new GameObject[UKUPAN_BROJ_SVIH_BRODOVA];
+
 	public GameObject slikaZaIspisImenaBrodova; //LevelCompleted background
+	public Text[] ispisImenaBrodova = new Text[BROJ_BRODOVA_PO_STRANICI];
 }
