@@ -5,6 +5,164 @@ public partial class Level13 : MonoBehaviour
 {
    
     /// <summary>
+    /// Creates from the prefabs what the level's methods use, then runs its own initialisation.
+    /// </summary>
+    void Start()
+    {
+        // The album pictures are placed on the positions of their slots, so these come first.
+        UzmiPozicijeZivotinja();
+        UzmiPozicijeBrodova();
+
+        zoomIn = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(928, -460, 0), Quaternion.identity);
+        zoomInSkrivenaLokacija = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(10000 + 928, -460, 0), Quaternion.identity);
+        backToMainMenu = (GameObject)Instantiate(mustraBackToMainMenu[0], new Vector3(928, -531, 0), Quaternion.identity);
+        albumZivotinja = (GameObject)Instantiate(mustraAlbumZivotinja[0], new Vector3(-735, -493, 0), Quaternion.identity);
+
+        for (int i = 0; i < 10; i++)
+        {
+            ppZvezdiceZaPortDoSkrivenePozadine[i] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(aktuelnaPozicijaXPortaDoSkrivenePozadine, aktuelnaPozicijaYPortaDoSkrivenePozadine, 0), Quaternion.identity);
+            ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
+        }
+
+        podlogaZaPrikazZivotinja = (GameObject)Instantiate(mustraPodlogaZaPrikazZivotinja, new Vector3(15, 0, 0), Quaternion.identity);
+        zivotinjeStrelicaPrevious = (GameObject)Instantiate(mustraZivotinjeStrelicaPrevious[0], new Vector3(-870, 0, 0), Quaternion.identity);
+        zivotinjeStrelicaNext = (GameObject)Instantiate(mustraZivotinjeStrelicaNext[0], new Vector3(870, 0, 0), Quaternion.identity);
+        zivotinjeBack = (GameObject)Instantiate(mustraZivotinjeBack[0], new Vector3(-5, -500, 0), Quaternion.identity);
+
+        for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++)
+        {
+            zivotinjeAlbum[i] = (GameObject)Instantiate(mustraZivotinjeAlbum[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0), Quaternion.identity);
+            zivotinjeAlbumSilueta[i] = (GameObject)Instantiate(mustraZivotinjeAlbumSilueta[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0), Quaternion.identity);
+        }
+
+        for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
+        {
+            ispisImenaZivotinja[i].transform.localPosition = new Vector3(pozicijaZivotinjeX[i] + 0, pozicijaZivotinjeY[i] + -140, 0);
+        }
+
+        // The ships album has no method that opens or hides it, so its pieces start hidden.
+        podlogaZaPrikazBrodova = (GameObject)Instantiate(mustraPodlogaZaPrikazBrodova, new Vector3(15, 0, 0), Quaternion.identity);
+        brodoviStrelicaPrevious = (GameObject)Instantiate(mustraBrodoviStrelicaPrevious[0], new Vector3(-870, 0, 0), Quaternion.identity);
+        brodoviStrelicaNext = (GameObject)Instantiate(mustraBrodoviStrelicaNext[0], new Vector3(870, 0, 0), Quaternion.identity);
+        brodoviBack = (GameObject)Instantiate(mustraBrodoviBack[0], new Vector3(-5, -500, 0), Quaternion.identity);
+        podlogaZaPrikazBrodova.SetActive(false);
+        brodoviStrelicaPrevious.SetActive(false);
+        brodoviStrelicaNext.SetActive(false);
+        brodoviBack.SetActive(false);
+
+        for (int i = 0; i < 4 * UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE; i++)
+        {
+            brodoviAlbum[i] = (GameObject)Instantiate(mustraBrodoviAlbum[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0), Quaternion.identity);
+            brodoviAlbumSilueta[i] = (GameObject)Instantiate(mustraBrodoviAlbumSilueta[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0), Quaternion.identity);
+            brodoviAlbum[i].SetActive(false);
+            brodoviAlbumSilueta[i].SetActive(false);
+        }
+
+        InicijalizujPodatkePomocneKamere();
+        UzmiImenaZivotinja();
+        UzmiImenaBrodova();
+        MapaDeaktivirajPrikazZivotinja();
+        LokalizujPrikazTextScore(0);
+    }
+
+    private int stanjePrikazaZivotinja = 0; // 0 closed, 1 fading in, 2 open, 3 fading out
+    private int prikazZivotinjaPressedButtonDown = 0;
+
+    /// <summary>
+    /// Runs the sparkles every frame and drives the animals album as GameManager drives the map's:
+    /// a click on the album button opens it, 1 previous, 2 next and 3 back inside it.
+    /// </summary>
+    void Update()
+    {
+        AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
+
+        RaycastHit2D[] hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
+
+        switch (stanjePrikazaZivotinja)
+        {
+            case 0:
+                for (int i = 0; i < hits.Length; i++)
+                {
+                    if (Input.GetMouseButtonUp(0) && hits[i].collider.gameObject == albumZivotinja)
+                    {
+                        MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+                        MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
+                        MapaZatamniPrikazZivotinja();
+                        stanjePrikazaZivotinja = 1;
+                    }
+                }
+                break;
+
+            case 1:
+                if (PrikazZivotinjaAnimirajFadeInElemenata())
+                    stanjePrikazaZivotinja = 2;
+                break;
+
+            case 2:
+                bool misJeNadDugmetom = false;
+                for (int i = 0; i < hits.Length; i++)
+                {
+                    if (!misJeNadDugmetom)
+                        misJeNadDugmetom = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
+                }
+                if (!misJeNadDugmetom)
+                    PrikazZivotinjaMouseNotOver();
+
+                // A press counts only when the button is released over the button it was pressed on.
+                int pritisnutoDugme = 0;
+                if (Input.GetMouseButtonDown(0))
+                {
+                    prikazZivotinjaPressedButtonDown = 0;
+                    for (int i = 0; i < hits.Length; i++)
+                    {
+                        if (prikazZivotinjaPressedButtonDown <= 0)
+                            prikazZivotinjaPressedButtonDown = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
+                    }
+                }
+                if (Input.GetMouseButtonUp(0))
+                {
+                    for (int i = 0; i < hits.Length; i++)
+                    {
+                        if (pritisnutoDugme <= 0)
+                            pritisnutoDugme = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
+                    }
+                    if (pritisnutoDugme != prikazZivotinjaPressedButtonDown)
+                        pritisnutoDugme = 0;
+                    prikazZivotinjaPressedButtonDown = 0;
+                }
+
+                if (pritisnutoDugme == 1)
+                    PrikazZivotinjaPrevious();
+                if (pritisnutoDugme == 2)
+                    PrikazZivotinjaNext();
+                if (pritisnutoDugme == 3)
+                {
+                    PrikazZivotinjaMouseNotOver();
+                    MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+                    stanjePrikazaZivotinja = 3;
+                }
+                break;
+
+            case 3:
+                if (PrikazZivotinjaAnimirajFadeOutElemenata())
+                {
+                    MapaDeaktivirajPrikazZivotinja();
+                    stanjePrikazaZivotinja = 0;
+                }
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Whether the hidden background may still hold an item to find. The level counts only the
+    /// items found, not where, so this holds until every item sought is found.
+    /// </summary>
+    bool PostojiSkriveniPredmetUSkrivenojPozadini()
+    {
+        return brojNadjenihPredmetaUOvomLevelu < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE;
+    }
+
+    /// <summary>
     /// Runs once per frame. It counts time only while the hidden background still holds an object.
     /// After more than 20 such seconds it starts a burst of up to ten sparkles around the portal,
     /// then moves and fades each live sparkle.
