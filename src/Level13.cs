@@ -5,13 +5,16 @@ public partial class Level13 : MonoBehaviour
 {
    
     /// <summary>
-    /// Creates from the prefabs what the level's methods use, then runs its own initialisation.
+    /// Runs the level's own initialisation, then creates from the prefabs what its methods use (the
+    /// album pictures go where UzmiPozicijeZivotinja puts them) and hides the albums.
     /// </summary>
     void Start()
     {
-        // The album pictures are placed on the positions of their slots, so these come first.
+        InicijalizujPodatkePomocneKamere();
         UzmiPozicijeZivotinja();
+        UzmiImenaZivotinja();
         UzmiPozicijeBrodova();
+        UzmiImenaBrodova();
 
         zoomIn = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(928, -460, 0), Quaternion.identity);
         zoomInSkrivenaLokacija = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(10000 + 928, -460, 0), Quaternion.identity);
@@ -58,10 +61,10 @@ public partial class Level13 : MonoBehaviour
             brodoviAlbumSilueta[i].SetActive(false);
         }
 
-        InicijalizujPodatkePomocneKamere();
-        UzmiImenaZivotinja();
-        UzmiImenaBrodova();
         MapaDeaktivirajPrikazZivotinja();
+
+        // LokalizujPrikazTextScore rewrites only scores above 999, so the plain number is written first.
+        textScore.text = "0";
         LokalizujPrikazTextScore(0);
     }
 

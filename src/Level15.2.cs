@@ -4,13 +4,16 @@ using UnityEngine.UI;
 public partial class Level15 : MonoBehaviour {
 
 	/// <summary>
-	/// Creates from the prefabs what the level's methods use, then runs its own initialisation.
+	/// Runs the level's own initialisation, then creates from the prefabs what its methods use (the
+	/// album pictures go where UzmiPozicijeZivotinja puts them) and hides the albums.
 	/// </summary>
 	void Start()
 	{
-		// The album pictures are placed on the positions of their slots, so these come first.
+		InicijalizujPodatkePomocneKamere ();
 		UzmiPozicijeZivotinja ();
+		UzmiImenaZivotinja ();
 		UzmiPozicijeBrodova ();
+		UzmiImenaBrodova ();
 
 		zoomIn = (GameObject)Instantiate (mustraZoomIn [0], new Vector3 (ZOOM_IN_KOORDINATA_X, ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
 		zoomInSkrivenaLokacija = (GameObject)Instantiate (mustraZoomIn [0], new Vector3 (POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_X, POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
@@ -57,10 +60,10 @@ public partial class Level15 : MonoBehaviour {
 			brodoviAlbumSilueta [i].SetActive (false);
 		}
 
-		InicijalizujPodatkePomocneKamere ();
-		UzmiImenaZivotinja ();
-		UzmiImenaBrodova ();
 		MapaDeaktivirajPrikazZivotinja ();
+
+		// LokalizujPrikazTextScore rewrites only scores above 999, so the plain number is written first.
+		textScore.text = System.Convert.ToString (currentPlayerBrojPoena);
 		LokalizujPrikazTextScore (currentPlayerBrojPoena);
 	}
 

@@ -37,7 +37,7 @@ public class LevelGroupD2Tests
         Assert.Contains("mustraAlbumZivotinja[0](Clone) at -735 -493", shown);
         Assert.Contains("mustraZoomIn[0](Clone) at 928 -460", shown);
         Assert.Contains("mustraBackToMainMenu[0](Clone) at 928 -531", shown);
-        Assert.Contains("textScore at", shown);
+        Assert.Contains("textScore text: 0", shown);
         Assert.DoesNotContain("mustraPodlogaZaPrikazZivotinja(Clone)", shown);
         Assert.DoesNotContain("mustraZivotinjeAlbum", shown);
         Assert.DoesNotContain("mustraBrodovi", shown);
