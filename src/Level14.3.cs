@@ -5,20 +5,24 @@ using UnityEngine.UI;
 public partial class Level14 : MonoBehaviour
 {
 	/// <summary>
-	/// Creates from the prefabs what the level's methods use, then runs its own initialisation.
+	/// Runs the level's own initialisation, then creates from the prefab what its methods use: the sparkles
+	/// of the port to the hidden background, hidden until a burst.
 	/// </summary>
 	void Start()
 	{
-		for (int i = 0; i < PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO; i++)
-		{
-			ppZvezdiceZaPortDoSkrivenePozadine[i] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(POZADINA_KOORDINATA_X, POZADINA_KOORDINATA_Y, 0), Quaternion.identity);
-			ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
-		}
-
 		InicijalizujPodatkePomocneKamere();
 		PreuzmiPocetnePozicijePredmeta();
 		UzmiPozicijeZivotinja();
 		UzmiImenaZivotinja();
+
+		for (int i = 0; i < PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO; i++)
+		{
+			ppZvezdiceZaPortDoSkrivenePozadine[i] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(aktuelnaPozicijaXPortaDoSkrivenePozadine, aktuelnaPozicijaYPortaDoSkrivenePozadine, 0), Quaternion.identity);
+			ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
+		}
+
+		// LokalizujPrikazTextScore rewrites only scores above 999, so the plain number is written first.
+		textScore.text = Convert.ToString(currentPlayerBrojPoena);
 		LokalizujPrikazTextScore(currentPlayerBrojPoena);
 	}
 

@@ -23,6 +23,7 @@ public class LevelGroupBTests
     {
         UnityPlayer p = new UnityPlayer(MapaTests.NewDir());
         p.LoadScene(scene);
+        Assert.Contains("textScore text: 0", p.Command("show"));
         GameObject[] zvezdice = Zvezdice();
         Assert.Equal(10, zvezdice.Length);
 
