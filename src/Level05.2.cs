@@ -62,6 +62,7 @@ public partial class Level05 : MonoBehaviour
         }
 
         MapaDeaktivirajPrikazZivotinja();
+        textScore.text = System.Convert.ToString(currentPlayerBrojPoena);
         LokalizujPrikazTextScore(currentPlayerBrojPoena);
     }
 

@@ -64,6 +64,7 @@ public partial class Level20 : MonoBehaviour
         }
 
         MapaDeaktivirajPrikazZivotinja();
+        textScore.text = System.Convert.ToString(currentPlayerBrojPoena);
         LokalizujPrikazTextScore(currentPlayerBrojPoena);
     }
 
