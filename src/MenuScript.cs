@@ -16,7 +16,7 @@ public class MenuScript : MonoBehaviour
     const int MAX_BROJ_IGRACA = 6;
     // A new player's progress file: 8000 '0' characters, which every reader takes for nothing played.
     const int BROJ_BAJTOVA_PODATAKA_O_PROGRESU_IGRACA = 8000;
-    const string IME_FAJLA_IGRACA = "/Igraci.text";
+    const string IME_FAJLA_IGRACA = "/MenuScript.text";
     // Redovi fajla: aktivni igrac, muzika, efekti, mute, full screen, zatim ime i mod za svakog igraca.
     const int BROJ_REDOVA_PODESAVANJA = 5;
 
