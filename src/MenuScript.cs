@@ -786,6 +786,7 @@ public class MenuScript : MonoBehaviour
         sliderEfekti.value = SoundManager.instance.efxSource.volume;
         toggleMute.isOn = SoundManager.instance.musicSource.mute;
         toggleFullScreen.isOn = Screen.fullScreen;
+        // Marks the active player's mode.
         izabraniModUSettings = timedRelaxedModIgraca[indexAktivnogIgraca];
         ActivePlayerTimedRelaxedModeChanged();
     }
@@ -881,7 +882,8 @@ public class MenuScript : MonoBehaviour
     }
 
     /// <summary>
-    /// The settings are confirmed and saved: the controls stop taking input while the screen fades out.
+    /// The settings were saved with the mode just before: the controls stop taking input while the
+    /// screen fades out.
     /// </summary>
     public void PodMeniSettingsOK()
     {

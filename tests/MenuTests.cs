@@ -121,6 +121,7 @@ public class MenuTests
     {
         UnityPlayer p = OnPlayersScreen("Ana");
 
+        Assert.Equal(110, GameManager.stanjeIgreGameManager);
         Assert.Contains("no active object named mustraDeletePlayer", p.Command("click mustraDeletePlayer"));
     }
 
