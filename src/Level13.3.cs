@@ -212,17 +212,11 @@ public partial class Level13 : MonoBehaviour
     float timeOfAnimationPrikazBrodova = 0f;
 
 
-    public GameObject mustraPodlogaZaPrikazBrodova;
-
     public GameObject[] mustraBrodoviStrelicaPrevious;
 
     public GameObject[] mustraBrodoviStrelicaNext;
 
     public GameObject[] mustraBrodoviBack;
-
-    public GameObject[] mustraBrodoviAlbum;
-
-    public GameObject[] mustraBrodoviAlbumSilueta;
 
 
     GameObject podlogaZaPrikazBrodova;

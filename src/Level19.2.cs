@@ -43,24 +43,6 @@ public partial class Level19 : MonoBehaviour {
             ispisImenaZivotinja[i].transform.localPosition = new Vector3(pozicijaZivotinjeX[i] + POMERAJ_IMENA_ZIVOTINJE_X, pozicijaZivotinjeY[i] + POMERAJ_IMENA_ZIVOTINJE_Y, 0);
         }
 
-        // The ships album has no method that opens or hides it, so its pieces start hidden.
-        podlogaZaPrikazBrodova = (GameObject)Instantiate(mustraPodlogaZaPrikazBrodova, new Vector3(15, 0, 0), Quaternion.identity);
-        brodoviStrelicaPrevious = (GameObject)Instantiate(mustraBrodoviStrelicaPrevious[0], new Vector3(BRODOVI_STRELICA_PREVIOUS_POZICIJA_X, BRODOVI_STRELICA_PREVIOUS_POZICIJA_Y, 0), Quaternion.identity);
-        brodoviStrelicaNext = (GameObject)Instantiate(mustraBrodoviStrelicaNext[0], new Vector3(BRODOVI_STRELICA_NEXT_POZICIJA_X, BRODOVI_STRELICA_NEXT_POZICIJA_Y, 0), Quaternion.identity);
-        brodoviBack = (GameObject)Instantiate(mustraBrodoviBack[0], new Vector3(BRODOVI_BACK_POZICIJA_X, BRODOVI_BACK_POZICIJA_Y, 0), Quaternion.identity);
-        podlogaZaPrikazBrodova.SetActive(false);
-        brodoviStrelicaPrevious.SetActive(false);
-        brodoviStrelicaNext.SetActive(false);
-        brodoviBack.SetActive(false);
-
-        for (int i = 0; i < UKUPAN_BROJ_SVIH_BRODOVA; i++)
-        {
-            brodoviAlbum[i] = (GameObject)Instantiate(mustraBrodoviAlbum[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0), Quaternion.identity);
-            brodoviAlbumSilueta[i] = (GameObject)Instantiate(mustraBrodoviAlbumSilueta[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0), Quaternion.identity);
-            brodoviAlbum[i].SetActive(false);
-            brodoviAlbumSilueta[i].SetActive(false);
-        }
-
         MapaDeaktivirajPrikazZivotinja();
 
         // LokalizujPrikazTextScore rewrites only scores above 999, so the plain number is written first.

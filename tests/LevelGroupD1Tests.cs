@@ -37,7 +37,6 @@ public class LevelGroupD1Tests
         Assert.True(Active("textScore"));
         Assert.False(Active("mustraPodlogaZaPrikazZivotinja(Clone)"));
         Assert.False(Active("mustraZivotinjeAlbumSilueta[0](Clone)"));
-        Assert.False(Active("mustraBrodoviAlbumSilueta[0](Clone)"));
         p.Command("frames 300"); // nothing throws
     }
 
