@@ -23,14 +23,12 @@ public class UnityPlayer
     readonly StringBuilder output = new StringBuilder();
     public bool quit;
 
-    /// <summary>A fresh launch: the data folder, an empty engine and the game's statics as at start.</summary>
+    /// <summary>A fresh launch: the data folder, the input and the game's statics as at start (LoadScene empties the scene).</summary>
     public UnityPlayer(string dataPath)
     {
         Directory.CreateDirectory(dataPath);
         Application.persistentDataPath = dataPath;
         Application.quitRequested = false;
-        foreach (GameObject go in SceneManager.objects.ToArray()) { Object.Destroy(go); }
-        SceneManager.requestedScene = -1;
         Input.mousePosition = new Vector3(0, 0, 0);
         Input.mouseScrollDelta = Vector2.zero;
         Input.buttonDown = Input.buttonUp = Input.buttonHeld = false;
@@ -225,7 +223,7 @@ public class UnityPlayer
     static List<MonoBehaviour> Scripts()
     {
         List<MonoBehaviour> scripts = new List<MonoBehaviour>();
-        foreach (GameObject go in SceneManager.objects.ToArray()) { scripts.AddRange(go.GetComponentsInChildren<MonoBehaviour>().Where(s => s.gameObject == go)); }
+        foreach (GameObject go in SceneManager.objects.ToArray()) { scripts.AddRange(go.GetComponentsInChildren<MonoBehaviour>()); }
         return scripts;
     }
 

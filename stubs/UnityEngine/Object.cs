@@ -67,7 +67,7 @@ namespace UnityEngine
             SceneManager.objects.Add(this);
         }
 
-        public bool activeInHierarchy => activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
+        public bool activeInHierarchy => activeSelf;
 
         public void SetActive(bool value) { activeSelf = value; }
 
@@ -96,23 +96,15 @@ namespace UnityEngine
             return null;
         }
 
+        /// <summary>The scenes here have no parent-child links, so these are the object's own components.</summary>
         public T[] GetComponentsInChildren<T>() where T : class
         {
             List<T> found = new List<T>();
-            Collect(this, found);
-            return found.ToArray();
-        }
-
-        static void Collect<T>(GameObject go, List<T> found) where T : class
-        {
-            foreach (Component c in go.components)
+            foreach (Component c in components)
             {
                 if (c is T t) { found.Add(t); }
             }
-            foreach (Transform child in go.transform.children)
-            {
-                Collect(child.gameObject, found);
-            }
+            return found.ToArray();
         }
     }
 
@@ -134,22 +126,14 @@ namespace UnityEngine
 
     public class Transform : Component
     {
-        internal readonly List<Transform> children = new List<Transform>();
         public Vector3 localPosition = new Vector3(0, 0, 0);
         public Vector3 localScale = new Vector3(1, 1, 1);
-        public Transform parent { get; private set; }
 
+        /// <summary>With no parents, the world position is the local one.</summary>
         public Vector3 position
         {
-            get { return parent == null ? localPosition : parent.position + localPosition; }
-            set { localPosition = parent == null ? value : value - parent.position; }
-        }
-
-        public void SetParent(Transform newParent)
-        {
-            parent?.children.Remove(this);
-            parent = newParent;
-            newParent?.children.Add(this);
+            get { return localPosition; }
+            set { localPosition = value; }
         }
     }
 

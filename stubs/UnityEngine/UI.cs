@@ -12,34 +12,23 @@ namespace UnityEngine.UI
         public int fontSize = 14;
     }
 
-    public class Image : Graphic
-    {
-        public Sprite sprite;
-    }
+    public class Image : Graphic { }
 
-    public struct ColorBlock
-    {
-        public Color normalColor;
-    }
+    public struct ColorBlock { }
 
-    public class Selectable : Behaviour
-    {
-        public bool interactable = true;
-    }
+    public class Button : Behaviour { }
 
-    public class Button : Selectable { }
-
-    public class Toggle : Selectable
+    public class Toggle : Behaviour
     {
         public bool isOn;
     }
 
-    public class Slider : Selectable
+    public class Slider : Behaviour
     {
         public float value;
     }
 
-    public class InputField : Selectable
+    public class InputField : Behaviour
     {
         public string text = "";
     }
