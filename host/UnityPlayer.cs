@@ -62,10 +62,6 @@ public class UnityPlayer
             {
                 output.AppendLine("scene " + buildIndex + " holds a mini game, whose classes are not part of this code");
             }
-            else if (type == null)
-            {
-                output.AppendLine("scene " + buildIndex + " holds Level" + level.ToString("00") + ", which is not in the build");
-            }
             else
             {
                 new GameObject(type.Name).AddComponent(type);

@@ -13,8 +13,6 @@ public partial class Level06:MonoBehaviour
 		InicijalizujPodatkePomocneKamere();
 		UzmiPozicijeZivotinja();
 		UzmiImenaZivotinja();
-		UzmiPozicijeBrodova();
-		UzmiImenaBrodova();
 
 		zoomIn = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(ZOOM_IN_KOORDINATA_X, ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);
 		zoomInSkrivenaLokacija = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_X, POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU + ZOOM_IN_KOORDINATA_Y, 0), Quaternion.identity);

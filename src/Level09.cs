@@ -145,7 +145,7 @@ public partial class Level09 : MonoBehaviour
 	
 	/// <summary>
 	/// The localized strings below start empty and are expected to be filled from localization
-	/// before use. Only the two separators have built-in defaults.
+	/// before use. Only the separator and the thousand suffix have built-in defaults.
 	/// </summary>
 	public string stringZaIspisYouGotAPicture = "";
 	public string stringZaLokalizacijuOff = "";
@@ -154,7 +154,7 @@ public partial class Level09 : MonoBehaviour
 	/// spaces on both sides.
 	/// </summary>
 	public string stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta = " - "; // nije iz lokalizacije ali ostavljam radi doslednosti.
-	public string stringZaLokalizacijuHiljada = ".";
+	public string stringZaLokalizacijuHiljada = " 1000";
 	public string stringTimeDveTacke = "";
 	public string stringRELAXED = "";
 	public string stringITEMS = "";

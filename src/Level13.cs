@@ -13,8 +13,6 @@ public partial class Level13 : MonoBehaviour
         InicijalizujPodatkePomocneKamere();
         UzmiPozicijeZivotinja();
         UzmiImenaZivotinja();
-        UzmiPozicijeBrodova();
-        UzmiImenaBrodova();
 
         zoomIn = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(928, -460, 0), Quaternion.identity);
         zoomInSkrivenaLokacija = (GameObject)Instantiate(mustraZoomIn[0], new Vector3(10000 + 928, -460, 0), Quaternion.identity);

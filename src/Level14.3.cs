@@ -12,8 +12,6 @@ public partial class Level14 : MonoBehaviour
 	{
 		InicijalizujPodatkePomocneKamere();
 		PreuzmiPocetnePozicijePredmeta();
-		UzmiPozicijeZivotinja();
-		UzmiImenaZivotinja();
 
 		for (int i = 0; i < PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO; i++)
 		{

@@ -11,8 +11,6 @@ public partial class Level16 : MonoBehaviour {
 	{
 		InicijalizujPodatkePomocneKamere();
 		PreuzmiPocetnePozicijePredmeta();
-		UzmiPozicijeZivotinja();
-		UzmiImenaZivotinja();
 
 		for (int i = 0; i < PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO; i++)
 		{
