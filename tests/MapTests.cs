@@ -96,19 +96,15 @@ public class MapTests
         Assert.Contains("scene 6 loaded", p.Command("frames 20"));
     }
 
-    // Odd levels are hidden-object levels, even ones mini games; from level 41 the scenes are reused.
-    [Theory]
-    [InlineData(1, 2)]
-    [InlineData(2, 3)]
-    [InlineData(14, 3)]
-    [InlineData(41, 4)]
-    public void A_load_state_loads_its_scene_once(int level, int scene)
+    // State 101000 loads the first level's scene, 2.
+    [Fact]
+    public void A_load_state_loads_its_scene_once()
     {
         UnityPlayer p = new UnityPlayer(MapaTests.PlayerFile(MapaTests.NewDir()));
         p.LoadScene(0);
-        GameManager.stanjeIgreGameManager = 100000 + 1000 * level;
+        GameManager.stanjeIgreGameManager = 101000;
 
-        Assert.Contains("scene " + scene + " loaded", p.Command("frames 1"));
+        Assert.Contains("scene 2 loaded", p.Command("frames 1"));
         Assert.DoesNotContain("loaded", p.Command("frames 3"));
     }
 

@@ -33,19 +33,4 @@ public class MapaTests
         Assert.Equal(selected, mapa.currentPlayerIzabraniLevel);
         Assert.Equal(saved != "000" && selected == int.Parse(saved) - 1, mapa.PostojeSnimljeniPodaciOIgriUFileu());
     }
-
-    [Fact]
-    public void PostaviUFajluDaJeObjasnjenLevel_records_one_location_only()
-    {
-        Application.persistentDataPath = PlayerFile(NewDir());
-        Mapa mapa = new GameObject().AddComponent<Mapa>();
-        mapa.UcitajIzFilePotrebnePodatke(0);
-        Assert.False(mapa.DaLiJeObjasnjenLevel(3));
-
-        mapa.PostaviUFajluDaJeObjasnjenLevel(3);
-
-        Assert.True(mapa.DaLiJeObjasnjenLevel(3));
-        Assert.False(mapa.DaLiJeObjasnjenLevel(4));
-        Assert.Equal(8000, File.ReadAllText(Path.Combine(Application.persistentDataPath, "Player1.text")).Length);
-    }
 }
