@@ -121,9 +121,8 @@ namespace UnityEngine
         public float volume = 1;
         public bool mute;
         public bool loop;
-        public bool isPlaying { get; private set; }
-        public void Play() { isPlaying = clip != null; }
-        public void Stop() { isPlaying = false; }
+        public void Play() { }
+        public void Stop() { }
     }
 }
 

@@ -24,7 +24,7 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
-            GameObject source = original as GameObject ?? ((Component)(Object)original).gameObject;
+            GameObject source = original as GameObject;
             GameObject clone = new GameObject(source.name + "(Clone)");
             clone.activeSelf = source.activeSelf;
             foreach (Component c in source.components)
@@ -35,8 +35,7 @@ namespace UnityEngine
             }
             clone.transform.localPosition = position;
             clone.transform.localScale = source.transform.localScale;
-            if (original is GameObject) { return clone as T; }
-            return clone.components[source.components.IndexOf(original as Component)] as T;
+            return clone as T;
         }
 
         public static void Destroy(Object obj)
@@ -114,7 +113,6 @@ namespace UnityEngine
         public Transform transform => gameObject.transform;
 
         public T GetComponent<T>() where T : class => gameObject.GetComponent<T>();
-        public T[] GetComponentsInChildren<T>() where T : class => gameObject.GetComponentsInChildren<T>();
 
         internal virtual Component CloneFor(GameObject owner)
         {
