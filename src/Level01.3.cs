@@ -9,7 +9,7 @@ using UnityEngine.UI;
 
 
 
-public partial class Level01 : MonoBehaviour 
+public partial class Level01 : MonoBehaviour, IPrikazZivotinja 
 
 { 
 	/// <summary>
@@ -54,92 +54,15 @@ public partial class Level01 : MonoBehaviour
 		LokalizujPrikazTextScore(currentPlayerBrojPoena);
 	}
 
-	private int stanjePrikazaZivotinja = 0; // 0 zatvoren, 1 fade in, 2 otvoren, 3 fade out
-	private int prikazZivotinjaPressedButtonDown = 0;
+	private PrikazZivotinjaULevelu prikazZivotinja = new PrikazZivotinjaULevelu();
 
 	/// <summary>
-	/// Runs the sparkles, and drives the animals album as GameManager drives the map's (states 95200-95290):
-	/// a click on albumZivotinja opens it; inside, 1 is previous, 2 is next and 3 closes it.
+	/// Runs the sparkles, and the animals album through PrikazZivotinjaULevelu.
 	/// </summary>
 	void Update()
 	{
 		AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
-
-		hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
-		switch(stanjePrikazaZivotinja)
-		{
-			case 0:
-				for(int i = 0; i < hits.Length; i++)
-				{
-					if(Input.GetMouseButtonUp(0) && hits[i].collider.gameObject == albumZivotinja)
-					{
-						MapaSetTimeOfAnimationPrikazZivotinjaToZero();
-						MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
-						MapaZatamniPrikazZivotinja();
-						stanjePrikazaZivotinja = 1;
-					}
-				}
-				break;
-			case 1:
-				if(PrikazZivotinjaAnimirajFadeInElemenata())
-				{
-					stanjePrikazaZivotinja = 2;
-				}
-				break;
-			case 2:
-				bool misJeIznadDugmeta = false;
-				for(int i = 0; i < hits.Length && !misJeIznadDugmeta; i++)
-				{
-					misJeIznadDugmeta = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
-				}
-				if(!misJeIznadDugmeta)
-				{
-					PrikazZivotinjaMouseNotOver();
-				}
-
-				if(Input.GetMouseButtonDown(0))
-				{
-					prikazZivotinjaPressedButtonDown = 0;
-					for(int i = 0; i < hits.Length && prikazZivotinjaPressedButtonDown <= 0; i++)
-					{
-						prikazZivotinjaPressedButtonDown = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
-					}
-				}
-				int pritisnutoDugme = 0;
-				if(Input.GetMouseButtonUp(0))
-				{
-					for(int i = 0; i < hits.Length && pritisnutoDugme <= 0; i++)
-					{
-						pritisnutoDugme = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
-					}
-					if(pritisnutoDugme != prikazZivotinjaPressedButtonDown)
-					{
-						pritisnutoDugme = 0;
-					}
-				}
-				switch(pritisnutoDugme)
-				{
-					case 1:
-						PrikazZivotinjaPrevious();
-						break;
-					case 2:
-						PrikazZivotinjaNext();
-						break;
-					case 3:
-						PrikazZivotinjaMouseNotOver();
-						MapaSetTimeOfAnimationPrikazZivotinjaToZero();
-						stanjePrikazaZivotinja = 3;
-						break;
-				}
-				break;
-			case 3:
-				if(PrikazZivotinjaAnimirajFadeOutElemenata())
-				{
-					MapaDeaktivirajPrikazZivotinja();
-					stanjePrikazaZivotinja = 0;
-				}
-				break;
-		}
+		prikazZivotinja.Update(this, albumZivotinja);
 	}
 
 	/// <summary>

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Level04 : MonoBehaviour
+public partial class Level04 : MonoBehaviour, IPrikazZivotinja
 {
     /// <summary>
     /// Runs the level's own initialisation, then creates from the prefabs what its methods use (the
@@ -43,97 +43,15 @@ public partial class Level04 : MonoBehaviour
         LokalizujPrikazTextScore(currentPlayerBrojPoena);
     }
 
-    // 0 zatvoren, 1 fade in, 2 otvoren, 3 fade out
-    private int stanjePrikazaZivotinja = 0;
-    private int prikazZivotinjaPressedButtonDown = 0;
+    private PrikazZivotinjaULevelu prikazZivotinja = new PrikazZivotinjaULevelu();
 
+    /// <summary>
+    /// Runs the sparkles, and the animals album through PrikazZivotinjaULevelu.
+    /// </summary>
     void Update()
     {
         AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
-
-        // album zivotinja vodi se kao u GameManager-u album mape (stanja 95200 - 95290)
-        hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
-
-        switch (stanjePrikazaZivotinja)
-        {
-            case 0:
-                if (Input.GetMouseButtonUp(0))
-                {
-                    for (int i = 0; i < hits.Length; i++)
-                    {
-                        if (hits[i].collider.gameObject == albumZivotinja)
-                        {
-                            MapaSetTimeOfAnimationPrikazZivotinjaToZero();
-                            MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
-                            MapaZatamniPrikazZivotinja();
-                            stanjePrikazaZivotinja = 1;
-                        }
-                    }
-                }
-                break;
-
-            case 1:
-                if (PrikazZivotinjaAnimirajFadeInElemenata())
-                    stanjePrikazaZivotinja = 2;
-                break;
-
-            case 2:
-                bool misIznadDugmeta = false;
-                for (int i = 0; i < hits.Length; i++)
-                {
-                    if (!misIznadDugmeta)
-                        misIznadDugmeta = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
-                }
-                if (!misIznadDugmeta)
-                    PrikazZivotinjaMouseNotOver();
-
-                if (Input.GetMouseButtonDown(0))
-                {
-                    prikazZivotinjaPressedButtonDown = 0;
-                    for (int i = 0; i < hits.Length; i++)
-                    {
-                        if (prikazZivotinjaPressedButtonDown <= 0)
-                            prikazZivotinjaPressedButtonDown = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
-                    }
-                }
-
-                if (Input.GetMouseButtonUp(0))
-                {
-                    int prikazZivotinjaPressedButtonUp = 0;
-                    for (int i = 0; i < hits.Length; i++)
-                    {
-                        if (prikazZivotinjaPressedButtonUp <= 0)
-                            prikazZivotinjaPressedButtonUp = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
-                    }
-                    if (prikazZivotinjaPressedButtonUp == prikazZivotinjaPressedButtonDown)
-                    {
-                        switch (prikazZivotinjaPressedButtonUp)
-                        {
-                            case 1:
-                                PrikazZivotinjaPrevious();
-                                break;
-                            case 2:
-                                PrikazZivotinjaNext();
-                                break;
-                            case 3:
-                                PrikazZivotinjaMouseNotOver();
-                                MapaSetTimeOfAnimationPrikazZivotinjaToZero();
-                                stanjePrikazaZivotinja = 3;
-                                break;
-                        }
-                    }
-                    prikazZivotinjaPressedButtonDown = 0;
-                }
-                break;
-
-            case 3:
-                if (PrikazZivotinjaAnimirajFadeOutElemenata())
-                {
-                    MapaDeaktivirajPrikazZivotinja();
-                    stanjePrikazaZivotinja = 0;
-                }
-                break;
-        }
+        prikazZivotinja.Update(this, albumZivotinja);
     }
 
     /// <summary>

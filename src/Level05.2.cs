@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class Level05 : MonoBehaviour
+public partial class Level05 : MonoBehaviour, IPrikazZivotinja
 {
     /// <summary>
     /// Creates from the prefabs what the level's methods use, then runs its own initialisation.
@@ -46,80 +46,15 @@ public partial class Level05 : MonoBehaviour
         LokalizujPrikazTextScore(currentPlayerBrojPoena);
     }
 
-    private int stanjePrikazaZivotinja = 0;//0 album zatvoren, 1 fade in, 2 album otvoren, 3 fade out
-    private int prikazZivotinjaPressedButtonDown = 0;
+    private PrikazZivotinjaULevelu prikazZivotinja = new PrikazZivotinjaULevelu();
 
     /// <summary>
-    /// Runs the stars every frame and drives the animals album as GameManager drives the map's:
-    /// a click on albumZivotinja opens it; inside, 1 is previous, 2 next and 3 closes it. A button
-    /// counts only when the mouse is pressed and released on it.
+    /// Runs the sparkles, and the animals album through PrikazZivotinjaULevelu.
     /// </summary>
     void Update()
     {
         AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
-
-        hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
-
-        switch (stanjePrikazaZivotinja)
-        {
-            case 0:
-                for (int i = 0; i < hits.Length; i++)
-                {
-                    if (Input.GetMouseButtonUp(0) && hits[i].collider.gameObject == albumZivotinja)
-                    {
-                        MapaSetTimeOfAnimationPrikazZivotinjaToZero();
-                        MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
-                        MapaZatamniPrikazZivotinja();
-                        stanjePrikazaZivotinja = 1;
-                    }
-                }
-                break;
-
-            case 1:
-                if (PrikazZivotinjaAnimirajFadeInElemenata())
-                    stanjePrikazaZivotinja = 2;
-                break;
-
-            case 2:
-                bool misJeIznadDugmeta = false;
-                int pritisnutoDugme = -10;
-                for (int i = 0; i < hits.Length; i++)
-                {
-                    if (!misJeIznadDugmeta)
-                        misJeIznadDugmeta = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
-                    if (pritisnutoDugme <= 0)
-                        pritisnutoDugme = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
-                }
-
-                if (!misJeIznadDugmeta)
-                    PrikazZivotinjaMouseNotOver();
-
-                if (Input.GetMouseButtonDown(0))
-                    prikazZivotinjaPressedButtonDown = pritisnutoDugme;
-
-                if (Input.GetMouseButtonUp(0) && pritisnutoDugme == prikazZivotinjaPressedButtonDown)
-                {
-                    if (pritisnutoDugme == 1)
-                        PrikazZivotinjaPrevious();
-                    if (pritisnutoDugme == 2)
-                        PrikazZivotinjaNext();
-                    if (pritisnutoDugme == 3)
-                    {
-                        PrikazZivotinjaMouseNotOver();
-                        MapaSetTimeOfAnimationPrikazZivotinjaToZero();
-                        stanjePrikazaZivotinja = 3;
-                    }
-                }
-                break;
-
-            case 3:
-                if (PrikazZivotinjaAnimirajFadeOutElemenata())
-                {
-                    MapaDeaktivirajPrikazZivotinja();
-                    stanjePrikazaZivotinja = 0;
-                }
-                break;
-        }
+        prikazZivotinja.Update(this, albumZivotinja);
     }
 
     /// <summary>

@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 using UnityEngine.UI;
 
-public partial class Level12 : MonoBehaviour {
+public partial class Level12 : MonoBehaviour, IPrikazZivotinja {
 
 	/// <summary>
 	/// Runs the level's own initialisation, then creates from the prefabs what its methods use (the
@@ -45,81 +45,15 @@ public partial class Level12 : MonoBehaviour {
 		LokalizujPrikazTextScore(currentPlayerBrojPoena);
 	}
 
-	private int stanjePrikazaZivotinja = 0; // 0 zatvoren, 1 fade in, 2 otvoren, 3 fade out
-	private int prikazZivotinjaPressedButtonDown = 0;
+	private PrikazZivotinjaULevelu prikazZivotinja = new PrikazZivotinjaULevelu();
 
 	/// <summary>
-	/// Runs the sparkles every frame and drives the animals album as GameManager drives the map's
-	/// (states 95200 to 95290): a click on albumZivotinja opens it; inside, 1 is previous, 2 next
-	/// and 3 closes it, each counting only when pressed and released on the same button.
+	/// Runs the sparkles, and the animals album through PrikazZivotinjaULevelu.
 	/// </summary>
-	void Update(){
+	void Update()
+	{
 		AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
-
-		hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
-
-		switch(stanjePrikazaZivotinja){
-			case 0:
-				if(Input.GetMouseButtonUp(0)){
-					for(int i = 0; i < hits.Length; i++){
-						if(hits[i].collider.gameObject == albumZivotinja){
-							MapaSetTimeOfAnimationPrikazZivotinjaToZero();
-							MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
-							MapaZatamniPrikazZivotinja();
-							stanjePrikazaZivotinja = 1;
-						}
-					}
-				}
-				break;
-
-			case 1:
-				if(PrikazZivotinjaAnimirajFadeInElemenata()){
-					stanjePrikazaZivotinja = 2;
-				}
-				break;
-
-			case 2:
-				bool misJeIznadDugmeta = false;
-				int dugmeIspodMisa = -10;
-				for(int i = 0; i < hits.Length; i++){
-					if(!misJeIznadDugmeta){
-						misJeIznadDugmeta = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
-					}
-					if(dugmeIspodMisa <= 0){
-						dugmeIspodMisa = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
-					}
-				}
-				if(!misJeIznadDugmeta){
-					PrikazZivotinjaMouseNotOver();
-				}
-
-				if(Input.GetMouseButtonDown(0)){
-					prikazZivotinjaPressedButtonDown = dugmeIspodMisa;
-				}
-				if(Input.GetMouseButtonUp(0) && dugmeIspodMisa == prikazZivotinjaPressedButtonDown){
-					switch(dugmeIspodMisa){
-						case 1:
-							PrikazZivotinjaPrevious();
-							break;
-						case 2:
-							PrikazZivotinjaNext();
-							break;
-						case 3:
-							PrikazZivotinjaMouseNotOver();
-							MapaSetTimeOfAnimationPrikazZivotinjaToZero();
-							stanjePrikazaZivotinja = 3;
-							break;
-					}
-				}
-				break;
-
-			case 3:
-				if(PrikazZivotinjaAnimirajFadeOutElemenata()){
-					MapaDeaktivirajPrikazZivotinja();
-					stanjePrikazaZivotinja = 0;
-				}
-				break;
-		}
+		prikazZivotinja.Update(this, albumZivotinja);
 	}
 
 	/// <summary>

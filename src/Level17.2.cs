@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class Level17 : MonoBehaviour
+public partial class Level17 : MonoBehaviour, IPrikazZivotinja
 {
     /// <summary>
     /// Runs the level's own initialisation, then creates from the prefabs what its methods use (the
@@ -47,92 +47,15 @@ public partial class Level17 : MonoBehaviour
         LokalizujPrikazTextScore(currentPlayerBrojPoena);
     }
 
-    private int stanjePrikazaZivotinja = 0; // 0 closed, 1 fading in, 2 open, 3 fading out
-    private int prikazZivotinjaPressedButtonDown = 0;
+    private PrikazZivotinjaULevelu prikazZivotinja = new PrikazZivotinjaULevelu();
 
     /// <summary>
-    /// Runs the sparkles every frame and drives the animals album as GameManager drives the map's:
-    /// a click on the album button opens it, 1 previous, 2 next and 3 back inside it.
+    /// Runs the sparkles, and the animals album through PrikazZivotinjaULevelu.
     /// </summary>
     void Update()
     {
         AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
-
-        hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
-
-        switch (stanjePrikazaZivotinja)
-        {
-            case 0:
-                for (int i = 0; i < hits.Length; i++)
-                {
-                    if (Input.GetMouseButtonUp(0) && hits[i].collider.gameObject == albumZivotinja)
-                    {
-                        MapaSetTimeOfAnimationPrikazZivotinjaToZero();
-                        MapaAktivirajPrikazZivotinja(GameManager.indexAktivnogIgraca);
-                        MapaZatamniPrikazZivotinja();
-                        stanjePrikazaZivotinja = 1;
-                    }
-                }
-                break;
-
-            case 1:
-                if (PrikazZivotinjaAnimirajFadeInElemenata())
-                    stanjePrikazaZivotinja = 2;
-                break;
-
-            case 2:
-                bool misJeNadDugmetom = false;
-                for (int i = 0; i < hits.Length; i++)
-                {
-                    if (!misJeNadDugmetom)
-                        misJeNadDugmetom = PrikazZivotinjaMouseOver(hits[i].collider.gameObject);
-                }
-                if (!misJeNadDugmetom)
-                    PrikazZivotinjaMouseNotOver();
-
-                // A press counts only when the button is released over the button it was pressed on.
-                int pritisnutoDugme = 0;
-                if (Input.GetMouseButtonDown(0))
-                {
-                    prikazZivotinjaPressedButtonDown = 0;
-                    for (int i = 0; i < hits.Length; i++)
-                    {
-                        if (prikazZivotinjaPressedButtonDown <= 0)
-                            prikazZivotinjaPressedButtonDown = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
-                    }
-                }
-                if (Input.GetMouseButtonUp(0))
-                {
-                    for (int i = 0; i < hits.Length; i++)
-                    {
-                        if (pritisnutoDugme <= 0)
-                            pritisnutoDugme = PrikazZivotinjaPritisnutoDugme(hits[i].collider.gameObject);
-                    }
-                    if (pritisnutoDugme != prikazZivotinjaPressedButtonDown)
-                        pritisnutoDugme = 0;
-                    prikazZivotinjaPressedButtonDown = 0;
-                }
-
-                if (pritisnutoDugme == 1)
-                    PrikazZivotinjaPrevious();
-                if (pritisnutoDugme == 2)
-                    PrikazZivotinjaNext();
-                if (pritisnutoDugme == 3)
-                {
-                    PrikazZivotinjaMouseNotOver();
-                    MapaSetTimeOfAnimationPrikazZivotinjaToZero();
-                    stanjePrikazaZivotinja = 3;
-                }
-                break;
-
-            case 3:
-                if (PrikazZivotinjaAnimirajFadeOutElemenata())
-                {
-                    MapaDeaktivirajPrikazZivotinja();
-                    stanjePrikazaZivotinja = 0;
-                }
-                break;
-        }
+        prikazZivotinja.Update(this, albumZivotinja);
     }
 
     /// <summary>
